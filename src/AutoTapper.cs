@@ -1,0 +1,50 @@
+using CompleteProject;
+using System.Runtime.ExceptionServices;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class AutoTapper : MonoBehaviour
+{
+
+    public enum ClickerType
+    {
+        Evolution,
+        Idea,
+        None,
+    }
+    private float unitsMoved;
+    private float tapDownTime;
+    private bool isDown;
+    public ClickerType type;
+    public BoostTimer boostTimer;
+
+
+    float timer = -6;
+    float ratio = 1f/3f;
+
+
+    void Start()
+    {
+       
+    }
+    private void FixedUpdate()
+    {
+        timer += Time.fixedUnscaledDeltaTime;
+        if(timer > ratio)
+        {
+            if (boostTimer && boostTimer.state == BoostTimer.BoostTimerStates.ACTIVE)
+                AutoTap();
+            timer = 0;
+        }
+    }
+    private void AutoTap()
+    {
+        Cry qval = new Cry();
+        qval.a = GameController.CalTapEvolutionValue();
+
+        UIBankView.CurrenyType currencyType = UIBankView.CurrenyType.EVO;
+        Vector2 worldPoint = gameObject.transform.position;
+        UIToolTip.ShowUIPopup(Calculator.MakeReadableCry(qval), worldPoint, currencyType);
+    }
+
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class BrainAnimation : MonoBehaviour
+{
+
+    void Start()
+    {
+        SharedAnimations.CandyButton(gameObject);
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+public class BtnGoToEarth : MonoBehaviour, IPointerClickHandler
+{
+	public void OnPointerClick(PointerEventData eventData)
+	{
+		UnityEngine.Camera cam = UnityEngine.Camera.main;
+		CameraHandler ch = cam.GetComponent<CameraHandler>();
+		ch.CenterOnEarthView();
+	}
+}

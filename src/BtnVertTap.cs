@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+public class BtnVertTap : MonoBehaviour
+{
+	void Start()
+	{
+		
+	}
+
+	void Update()
+	{
+		
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+//PARENT CLASSES
+public class Effect {
+	public string id;
+
+	protected Effect(){
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class LightData : MonoBehaviour
+{
+    public bool fog;
+    public Color fogColor;
+    public float fogDesity;
+}

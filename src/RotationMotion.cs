@@ -1,0 +1,14 @@
+using UnityEngine;
+
+/// <summary>
+/// Spins about forward at speed degrees per second, independent of frame rate.
+/// </summary>
+public class RotationMotion : MonoBehaviour {
+
+    public float speed = 100;
+
+    void Update() {
+
+        transform.Rotate(transform.forward * Time.deltaTime * speed, Space.Self);
+    }
+}

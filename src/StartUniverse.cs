@@ -1,0 +1,51 @@
+using I2.Loc;
+using UnityEngine;
+using UnityEngine.EventSystems;
+public class StartUniverse : MonoBehaviour, IPointerClickHandler
+{
+
+    private UIDecisionPanel view;
+
+    /// <summary>
+    /// Shows a yes/no panel; only confirming reboots the universe.
+    /// </summary>
+    void IPointerClickHandler.OnPointerClick(PointerEventData eventData)
+    {
+        string titleText = "<size=150%>" + LocalizationManager.GetTranslation("w_reboot_game") + "</size>\n";
+        string msgText   = LocalizationManager.GetTranslation("w_reboot_game_msg") + "\n\n";
+
+        view = UIToolTip.ShowDecision(titleText + msgText,
+                                    "sprites/ach/ach_reboot",
+                                    LocalizationManager.GetTranslation("w_no"),
+                                    "#999999",
+                                    LocalizationManager.GetTranslation("w_yes"),
+                                    "#36b5d0",
+                                    null,
+                                    null
+                                    );
+        view.SetCleanStyle();
+        
+        // The handler is removed after a confirm, or when this component is disabled.
+        view.onConfirm += BtnDeleteSave;
+
+    }
+
+    private void BtnDeleteSave()
+    {
+        view.ClosePanel();
+
+        GameController.instance.RebootUniverse();
+
+        view.onConfirm -= BtnDeleteSave;
+    }
+
+    public void OnDisable()
+    {
+        // view stays null until the first click; Unity's bool check also treats a destroyed panel
+        // as false.
+        if (view)
+        {
+            view.onConfirm -= BtnDeleteSave;
+        }
+    }
+}

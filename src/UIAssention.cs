@@ -1,0 +1,59 @@
+using UnityEngine;
+
+using UnityEngine.EventSystems;
+using TMPro;
+using UnityEngine.UI;
+
+public class UIAssention : MonoBehaviour, IPointerClickHandler
+{
+    public static int prestiageEarnThisRound = 0;
+    public TextMeshProUGUI txtDisplay;
+    public Image bar;
+    float timer = 0;
+    public void OnPointerClick(PointerEventData eventData)
+    {
+        UIToolTip.ShowAssention();
+    }
+    void Start()
+    {
+        UpdateView();
+    }
+
+    void FixedUpdate()
+    {
+        if (timer > 1f / 6f)
+        {
+            UpdateView();
+            timer = 0;
+        }
+        timer += Time.deltaTime;
+    }
+    int curLvl;
+    private void UpdateView()
+    {
+        float a = 0;
+        double evoToday = Calculator.statTotal;
+        curLvl = PerfectSingleton<Calculator>.instance.HowMuchPrestige();
+        double prestiageCurrent = PerfectSingleton<Calculator>.instance.costNextPrestige(curLvl - 1);
+        double prestiageNextPrestiage = PerfectSingleton<Calculator>.instance.costNextPrestige(curLvl);
+        double prestiageEvoToGain = PerfectSingleton<Calculator>.instance.HowMuchTillNext(curLvl);
+        double range = prestiageNextPrestiage - prestiageCurrent;
+        double progress = prestiageEvoToGain / range;
+        a = ((float)progress - 1) * -1;
+        double cur = curLvl;
+        float dif = Mathf.Abs((float)(Calculator.prestige - cur));
+        prestiageEarnThisRound = (int)dif;
+        if (dif > 0)
+        {
+            txtDisplay.text = "+<sprite=3>" + dif.ToString("N0");
+        }
+        else
+        {
+            txtDisplay.text = string.Empty;
+
+        }
+        bar.fillAmount = a;
+    }
+
+
+}

@@ -1,0 +1,190 @@
+using System;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class UIWatchVideo : MonoBehaviour
+{
+    [SerializeField] private Image bg, bgTop, icon;
+    public TextMeshProUGUI txtTime;
+    public GameObject go;
+    public bool timeOut;
+    public string timeid;
+    public static UIWatchVideo instence = null;
+
+    public Material matReg;
+    public Material matWater;
+    public Color green;
+    public Color greenLight;
+
+    private float minTillNextGift;
+    private const float minValueForEachBuy = 240;
+    private float timer;
+    private float intMinBoost;
+    private TimeSpan difference;
+
+    private Color blackish = new Color(0, 0, 0, 0.5f);
+    private Color orange = new Color(1, 0.5f, 0, 1f);
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        instence = this;
+
+        minTillNextGift = PlayerPrefs.GetFloat("minBoost", 0);
+        viewStatus();
+
+        bgTop.color = Color.black;
+        RectTransform rt = bgTop.gameObject.GetComponent<RectTransform>();
+        LeanTween.color(rt, orange, 0.7f).setLoopPingPong();
+    }
+
+    public void CloseMiniGame(float boostTime = 0)
+    {
+        float tmp;
+        if(boostTime > 0)
+        {
+            tmp = boostTime;
+        }
+        else
+        {
+            tmp = minValueForEachBuy;
+        }
+
+        if (dayCheck())
+        {
+            // Check if timer has ran out since last tap
+            resetRewardTimer();
+            minTillNextGift = tmp;
+            PlayerPrefs.SetFloat("minBoost", minTillNextGift);
+        }
+        else
+        {
+            // Add to time already this player waited
+            minTillNextGift += tmp;
+            PlayerPrefs.SetFloat("minBoost", minTillNextGift);
+        }
+
+        viewStatus();
+    }
+
+    void FixedUpdate()
+    {
+        timer += Time.fixedUnscaledDeltaTime;
+        if (timer > 1)
+        {
+            viewStatus();
+            timer = 0;
+        }
+    }
+
+    void SetActiveBoost()
+    {
+        bg.color = green;
+        bgTop.gameObject.SetActive(false);
+        icon.color = greenLight;
+    }
+
+    void SetDeActiveBoost()
+    {
+        bg.color = blackish;
+        bgTop.gameObject.SetActive(true);
+        icon.color = Color.white;
+        txtTime.text = "00:00:00";
+    }
+
+    void viewStatus()
+    {
+        // Is Timer OK to play video
+        if (dayCheck())
+        {
+            if(Singleton<ADController>.instance.IsRewardVideoReady())
+            {
+                SetDeActiveBoost();
+            }
+            else
+            {
+                SetDeActiveBoost();
+            }
+            
+            timeOut = true;
+        }
+        else
+        {
+            // NO Video, Show Boost Time
+            timeOut = false;
+
+            SetActiveBoost();
+
+            // Show Boost
+            float prefBoost = PlayerPrefs.GetFloat("minBoost", 0);
+            float total = prefBoost - timeSenceLastDate();
+            String seconds = Mathf.Floor(total % 60).ToString("00");
+            String millisecs = ((total * 60) % 60).ToString("00");
+            int minutesLeft = (int)(total / 60);
+            String minutes = (minutesLeft).ToString("00");
+            
+            txtTime.text = minutes + ":" + seconds + ":" + millisecs;
+        }
+    }
+
+
+    float timeSenceLastDate()
+    {
+        // Get last interaction data
+        string prefDate = PlayerPrefs.GetString("EggDate");
+        DateTime oldDate = Convert.ToDateTime(prefDate);
+
+        // show difference
+        return (float)DateTime.Now.Subtract(oldDate).TotalMinutes;
+    }
+
+    private bool dayCheck()
+    {
+        String prefDate = PlayerPrefs.GetString("EggDate", "NO_VALUE");
+        intMinBoost = PlayerPrefs.GetFloat("minBoost", 0);
+        if (prefDate == "NO_VALUE")
+        {
+            PlayerPrefs.SetString("EggDate", Convert.ToString(System.DateTime.Now));
+            prefDate = PlayerPrefs.GetString("EggDate");
+        }
+
+        DateTime oldDate = Convert.ToDateTime(prefDate);
+
+        DateTime currentDate = System.DateTime.Now;
+        difference = currentDate.Subtract(oldDate);
+
+        if (difference.TotalMinutes >= intMinBoost)
+        {
+            return true;
+        }
+
+        return false;
+
+    }
+
+    public void SaveHowMuchBoostedLeft()
+    {
+        float newTime = intMinBoost - (float)difference.TotalMinutes;
+        if (newTime > 0)
+        {
+        }
+        else
+        {
+            newTime = 0;
+        }
+        PlayerPrefs.SetFloat("boostTimeLeft", newTime);
+    }
+
+    /// <summary>
+    /// Restart the hour timer after collection of an egg
+    /// </summary>
+    private void resetRewardTimer()
+    {
+        Debug.Log("REset Timer");
+        DateTime currentDate = System.DateTime.Now;
+        String prefDate = Convert.ToString(currentDate);
+
+        PlayerPrefs.SetString("EggDate", prefDate);
+    }
+}
