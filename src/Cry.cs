@@ -46,6 +46,10 @@ public struct Cry{
 		};
 	}
 
+	public static Cry operator *(double c, Cry b){
+		return b * c;
+	}
+
 	public static Cry operator /(Cry b, Cry c){
 		return new Cry () {
 			a = b.a / c.a,

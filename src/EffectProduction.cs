@@ -6,8 +6,8 @@ using TMPro;
 /// For effect_game_speed, a production of 0.25 multiplies game speed by 1.25.
 /// </summary>
 public class EffectProduction : Effect{
-    public float production = 0;
-    public EffectProduction(string setID, float setProduction) {
+    public double production = 0;
+    public EffectProduction(string setID, double setProduction) {
         id = setID;
         production = setProduction;
     }

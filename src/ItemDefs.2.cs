@@ -121,7 +121,7 @@ public partial class ItemDefs : MonoBehaviour
             new ItemInfo(ItemDefs.ITEM_FILTER_FEEDING, new Req[] { new Req(ItemDefs.ITEM_EUKAYOTIC_CELL, 0, ItemInfo.ConnectionType.NORM)}, 0, 6750, ItemDefs.CRY, "Filter Feeding", "A passive way of finding nourishment by having nutriants filter through an organism's body. The method of choice for clams, krill and sponges.", 23 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_EUKAYOTIC_CELL, 1)),
             new ItemInfo(ItemDefs.ITEM_SEXUAL_REPRODUCTION, new Req[] {
                 new Req(ItemDefs.ITEM_EUKAYOTIC_CELL, 0, ItemInfo.ConnectionType.NONE),
-                new ItemDefs.Req(ItemDefs.ITEM_A_SEXUAL_REPRODUCTION, 0, ItemInfo.ConnectionType.NORM) }, 0, 45000, ItemDefs.CRY, "Sexual Reproduction", "An extremely long method of multiplication involving both meiosis and mitosis.", 22, ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(EFFECT_EVO_TAP_PRECENT, 0.01)),
+                new Req(ItemDefs.ITEM_A_SEXUAL_REPRODUCTION, 0, ItemInfo.ConnectionType.NORM) }, 0, 45000, ItemDefs.CRY, "Sexual Reproduction", "An extremely long method of multiplication involving both meiosis and mitosis.", 22, ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(EFFECT_EVO_TAP_PRECENT, 0.01)),
             new ItemInfo(ItemDefs.ITEM_PRIMORDIAL_SOUP, new Req[] { new Req(ItemDefs.ITEM_EARTH, 0, ItemInfo.ConnectionType.NORM) } , 0, 13, 0.0, "Primordial Soup", "A solution rich in organic compounds believed to set the conditions for life.", 12 , ItemInfo.CategoryType.RESEARCH,"Unlock Primordial Soup habitat"),
             new ItemInfo(ItemDefs.ITEM_VOLCANO, new Req[] {
                 new Req(ItemDefs.ITEM_PRIMORDIAL_SOUP, 0, ItemInfo.ConnectionType.NORM),
@@ -166,7 +166,7 @@ public partial class ItemDefs : MonoBehaviour
                 new Req(ItemDefs.ITEM_BILATERAL_SYMMETRY, 0, ItemInfo.ConnectionType.NORM) }, 0, 550000, ItemDefs.CRY, "Heart", "The beginnings of a circulatory system. The heart is an organ dedicated to pumping blood through an organism.", 25, ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_FLAT_WORM, 0.5)),
             new ItemInfo(ItemDefs.ITEM_COMPLEX_EYE, new Req[] {
                 new Req(ItemDefs.ITEM_EYE_PIGMENT, 0, ItemInfo.ConnectionType.NORM),
-                new ItemDefs.Req(ItemDefs.ITEM_FISH, 3, ItemInfo.ConnectionType.NORM) }, 0, 15000000, ItemDefs.CRY, "Eye", "Evolved from the pigment spot, the eye has a retina and a lens for sharper vision. ", 32 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_FISH, 0.25)),
+                new Req(ItemDefs.ITEM_FISH, 3, ItemInfo.ConnectionType.NORM) }, 0, 15000000, ItemDefs.CRY, "Eye", "Evolved from the pigment spot, the eye has a retina and a lens for sharper vision. ", 32 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_FISH, 0.25)),
             new ItemInfo(ItemDefs.ITEM_VERTEBRATES, new Req[]{
                 new Req(ItemDefs.ITEM_FLAT_WORM, 0, ItemInfo.ConnectionType.NORM) }, 0,  BASECOST_7 , ItemDefs.CRY, "Vertebrate", "Vertabrae protect the spinal cord and is literally the backbone of human evolution. ", 33 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_FLAT_WORM,0.3)),
             new ItemInfo(ItemDefs.ITEM_EAR, new Req[] {
@@ -188,7 +188,7 @@ public partial class ItemDefs : MonoBehaviour
             new ItemInfo(ItemDefs.MAN_BIPEDAL, new Req[] {
                 new Req(ItemDefs.ITEM_MONKEY, 0, ItemInfo.ConnectionType.NORM)}, 0, 50250000000, ItemDefs.CRY, "Bipedal Walking", "An alternative form of locomotion. Walking on two legs rather than four. Consequently freeing hands from their walking requirements", 37 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_MONKEY, 0.25)),
             new ItemInfo(ItemDefs.MAN_THUMB, new Req[] {
-                new ItemDefs.Req(ItemDefs.MAN_BIPEDAL, 0, ItemInfo.ConnectionType.NORM) }, 0, 971500000000, ItemDefs.CRY, "Opposable Thumb", "Precision gripping hands", 147 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_MONKEY, 1)),
+                new Req(ItemDefs.MAN_BIPEDAL, 0, ItemInfo.ConnectionType.NORM) }, 0, 971500000000, ItemDefs.CRY, "Opposable Thumb", "Precision gripping hands", 147 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_MONKEY, 1)),
             new ItemInfo(ItemDefs.MAN_RUNNING, new Req[] {
                 new Req(ItemDefs.MAN_THUMB, 0, ItemInfo.ConnectionType.NORM)}, 0, 4388500000000, ItemDefs.CRY, "Endurance Hunting", "Some predators hunt by stealth, others poison, some use traps and tricks. Others prefer a more direct approach: running their quarry to death.", 148 , ItemInfo.CategoryType.RESEARCH,"",new EffectProduction(ItemDefs.ITEM_MONKEY, 1)),
 
@@ -816,6 +816,7 @@ public partial class ItemDefs : MonoBehaviour
             new ItemInfo(ACHIEVEMENT_PHOTO_BOOTH, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
             new ItemInfo(ACHIEVEMENT_TUT_PHOTO, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
             new ItemInfo(ACHIEVEMENT_SOUP, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+            new ItemInfo(ACHIEVEMENT_HELLO_MARS, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
 			//For adding them into achievements, but not have them as pillars/cubes.
             new ItemInfo(ACHIEVEMENT_MIND_UPLOAD, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ASCENSION),
             new ItemInfo(ACHIEVEMENT_AI, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ASCENSION),
@@ -1060,6 +1061,13 @@ public partial class ItemDefs : MonoBehaviour
             new ItemInfo(ACH_EMERGENT_LVL_3, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
             new ItemInfo(ACH_EMERGENT_LVL_4, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
             new ItemInfo(ACH_EMERGENT_LVL_5, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+
+            // SING
+            new ItemInfo(ACH_SING_LVL_1, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+            new ItemInfo(ACH_SING_LVL_2, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+            new ItemInfo(ACH_SING_LVL_3, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+            new ItemInfo(ACH_SING_LVL_4, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
+            new ItemInfo(ACH_SING_LVL_5, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),
 
             // ANDROID
             new ItemInfo(ACH_ANDROID_LVL_1, new Req[]{}, 0, 0, 0, "", "", 0, ItemInfo.CategoryType.ACHIEVEMENT),

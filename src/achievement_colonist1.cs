@@ -56,3 +56,43 @@ public class Ach_Colonist_3 : AchievementFactory
         return false;
     }
 }
+
+public class Ach_Colonist_4 : AchievementFactory
+{
+
+    public Ach_Colonist_4()
+    {
+        setAchievementType("ac_colonist_4");
+        statLevel = 149;
+    }
+
+    public override bool requermentMeet()
+    {
+        if (ItemInfo.findItem("i_extraterrest_human").owned > statLevel)
+        {
+            return true;
+        }
+
+        return false;
+    }
+}
+
+public class Ach_Colonist_5 : AchievementFactory
+{
+
+    public Ach_Colonist_5()
+    {
+        setAchievementType("ac_colonist_5");
+        statLevel = 249;
+    }
+
+    public override bool requermentMeet()
+    {
+        if (ItemInfo.findItem("i_extraterrest_human").owned > statLevel)
+        {
+            return true;
+        }
+
+        return false;
+    }
+}

@@ -1,0 +1,4 @@
+public class AchievementFactory : Achievement {
+
+    public int statLevel;
+}
