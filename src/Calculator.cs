@@ -615,7 +615,7 @@ public class Calculator : PerfectSingleton<Calculator> {
 	/// </summary>
 	private static bool hasSystemChanged = true;
 
-    public float ascensionBoostValue = 1;
+    public double ascensionBoostValue = 1;
     public void CalculateBoost(){
         ascensionBoostValue = 1;
         foreach (KeyValuePair<string , ItemInfo> item in ItemInfo.items) {

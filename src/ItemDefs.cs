@@ -807,4 +807,12 @@ public partial class ItemDefs : MonoBehaviour
     /// Because it is static, the Inspector neither shows nor saves it.
     /// </summary>
     private static ItemInfo[] defs;
+
+    /// <summary>
+    /// Readies the item registry for InitDefs, which registers fresh definitions that the save then fills.
+    /// </summary>
+    public static void init()
+    {
+        ItemInfo.Clean();
+    }
 }

@@ -19,6 +19,11 @@ public class UIAnimatedBaseButton : UIButtonBase
     {
     }
 
+    // onButtonDown fires from ButtonAnimateBack, after the press animation.
+    protected override void Press()
+    {
+    }
+
     /// <summary>
     /// Press animation: top and bot sink over 0.07 s and bot shrinks by 10, then it springs back.
     /// Ignoring time scale keeps it running when timeScale is 0.

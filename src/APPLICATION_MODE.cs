@@ -1,0 +1,5 @@
+//--Mode of the game build-->
+public enum APPLICATION_MODE
+{
+    PRODUCTION
+}
