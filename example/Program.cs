@@ -12,6 +12,7 @@ using UnityEngine.UI;
 static class Program
 {
     const float FrameTime = 1f / 60f;
+    const int ClickFrames = 20;
 
     static int Main(string[] args)
     {
@@ -93,11 +94,17 @@ static class Program
             Console.WriteLine("nothing active named " + name);
             return;
         }
+        if (!(target.transform is RectTransform) && !(target.GetComponent<Collider2D>() is Collider2D col && col.enabled))
+        {
+            Console.WriteLine(name + " can't be clicked now");
+            return;
+        }
         Vector2 at = ScreenPosition(target);
         PlayerLoop.QueueInput(() => EventSystem.PointerDown(target, at));
         Frames(1);
         PlayerLoop.QueueInput(EventSystem.PointerUp);
-        Frames(1);
+        // a click takes a moment: button animations play out before the next command
+        Frames(ClickFrames - 1);
     }
 
     static Vector2 ScreenPosition(GameObject target)

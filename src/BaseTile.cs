@@ -22,6 +22,7 @@ public class BaseTile : MonoBehaviour, IPointerClickHandler, IPointerDownHandler
 		itemInfo.lifeTile = this;
 	}
 	protected virtual void Start () {
+		Init(itemId);
 		reqInfo = new ItemInfo[itemInfo.required.Length];
 		lines = new LineConnection[itemInfo.required.Length];
 		for (int i = 0; i < itemInfo.required.Length; i++) {

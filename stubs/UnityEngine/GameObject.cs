@@ -86,6 +86,10 @@ namespace UnityEngine
         /// Brings this object and its children to their active state, sending Awake, OnEnable and OnDisable.
         internal void UpdateActive()
         {
+            if (PlayerLoop.loadingScene)
+            {
+                return;
+            }
             bool now = ComputeActive();
             if (now != activeState)
             {

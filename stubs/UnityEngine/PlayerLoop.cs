@@ -23,6 +23,7 @@ namespace UnityEngine
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         static readonly Queue<Action> pointerEvents = new Queue<Action>();
         static string pendingScene;
+        internal static bool loadingScene;
         static float fixedAccumulator;
 
         internal class Timer
@@ -53,6 +54,27 @@ namespace UnityEngine
             pointerEvents.Enqueue(inputEvent);
         }
 
+        /// Builds the scene as Unity loads one: every object and field first, then Awake and OnEnable.
+        static void BuildScene(string scene)
+        {
+            loadingScene = true;
+            try
+            {
+                sceneBuilder?.Invoke(scene);
+            }
+            finally
+            {
+                loadingScene = false;
+            }
+            foreach (GameObject go in GameObject.SceneObjects())
+            {
+                if (go.transform.parent == null)
+                {
+                    go.UpdateActive();
+                }
+            }
+        }
+
         /// Runs one frame of dt seconds of real time.
         public static void Frame(float dt)
         {
@@ -63,7 +85,7 @@ namespace UnityEngine
                 pendingScene = null;
                 GameObject.UnloadScene();
                 Time.LevelLoaded();
-                sceneBuilder?.Invoke(scene);
+                BuildScene(scene);
             }
             StartPass();
             while (pointerEvents.Count > 0)
