@@ -108,8 +108,13 @@ public static partial class Scenes
         gc.cameraHandler = cameraHandler;
         gc.timeManager = Obj("TimeManager", null).AddComponent<TimeManager>();
         gc.cinema = Obj("Cinema", null).AddComponent<CinemaController>();
+        gc.cinema.glitch = Ui("Glitch", canvas, typeof(Image));
+        gc.cinema.glitch.SetActive(false);
         gc.welcome = Ui("Welcome", canvas).AddComponent<WelcomeController>();
+        gc.welcome.gameObject.SetActive(false);
         Obj("UIToolTip", canvas, typeof(UIToolTip));
+        var canvasController = canvas.gameObject.AddComponent<CanvasController>();
+        canvasController.hud = hud.GetComponent<CanvasGroup>();
         gc.tiles = Tree();
     }
 

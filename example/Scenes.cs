@@ -104,12 +104,12 @@ public static partial class Scenes
 
     // --- host commands ---
 
-    /// The active object with this name, or whose path ends with this path (Store/Buy).
+    /// The newest active object with this name, or whose path ends with this path (Store/Buy): the one on top.
     public static GameObject FindActive(string name)
     {
         var active = GameObject.SceneObjects().Where(g => g.activeInHierarchy).ToList();
-        return active.FirstOrDefault(g => g.name == name)
-            ?? active.FirstOrDefault(g => ("/" + PathOf(g)).EndsWith("/" + name));
+        return active.LastOrDefault(g => g.name == name)
+            ?? active.LastOrDefault(g => ("/" + PathOf(g)).EndsWith("/" + name));
     }
 
     public static string PathOf(GameObject go)
