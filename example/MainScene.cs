@@ -12,7 +12,7 @@ public static partial class Scenes
         // the places the camera shows, found by tag
         GameObject earth = Obj("Earth", null).At(0, 0);
         earth.tag = "Earth";
-        Obj("Moon", earth.transform, typeof(ShowMoon)).At(3, 1);
+        Label("label", Obj("Moon", earth.transform, typeof(ShowMoon)).At(3, 1).transform, "Moon");
         Tagged("Intro", 0, 300);
         Tagged("Ascension", 0, 600);
         Garden("Garden", 1000, true);
@@ -160,6 +160,7 @@ public static partial class Scenes
                 int i = tiles.Count;
                 var tile = Obj(item.type, tree, typeof(Collider2D)).At(i % 24 * 3, -(i / 24) * 3).AddComponent<BaseTile>();
                 tile.itemId = item.type;
+                Label("label", tile.transform, item.name);
                 tile.matLineLocked = locked;
                 tile.matLineSolid = solid;
                 tiles.Add(tile);

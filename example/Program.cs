@@ -1,19 +1,11 @@
 // The console host: plays Unity's part. It builds the scenes and prefabs in code (Scenes.cs), runs the
-// player loop at 60 frames a second and hands the player's commands from stdin to the game.
+// player loop at 60 frames a second and hands the player's commands from stdin to the game (Host.cs).
 using System;
 using System.Globalization;
-using System.Linq;
-using System.Text;
-using TMPro;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 
 static class Program
 {
-    const float FrameTime = 1f / 60f;
-    const int ClickFrames = 20;
-
     static int Main(string[] args)
     {
         CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
@@ -26,10 +18,7 @@ static class Program
                 data = args[i + 1];
             }
         }
-        Application.dataFolder = data;
-        Scenes.Register();
-        PlayerLoop.LoadScene("Main");
-        Frames(1);
+        Host.Start(data);
 
         string line;
         while (!PlayerLoop.quitRequested && (line = Console.ReadLine()) != null)
@@ -44,16 +33,23 @@ static class Program
             switch (parts[0])
             {
                 case "click":
-                    Click(arg);
+                    string failed = Host.Click(arg);
+                    if (failed != null)
+                    {
+                        Console.WriteLine(failed);
+                    }
                     break;
                 case "key":
-                    Key(arg);
+                    if (!Host.Key(arg))
+                    {
+                        Console.WriteLine("unknown key: " + arg);
+                    }
                     break;
                 case "wait":
-                    Frames((int)Math.Round(float.Parse(arg, CultureInfo.InvariantCulture) / FrameTime));
+                    Host.Wait(float.Parse(arg, CultureInfo.InvariantCulture));
                     break;
                 case "show":
-                    Show();
+                    Host.Show().ForEach(Console.WriteLine);
                     break;
                 case "quit":
                     PlayerLoop.quitRequested = true;
@@ -65,71 +61,5 @@ static class Program
         }
         PlayerLoop.Shutdown();
         return 0;
-    }
-
-    static void Frames(int count)
-    {
-        for (int i = 0; i < count && !PlayerLoop.quitRequested; i++)
-        {
-            PlayerLoop.Frame(FrameTime);
-        }
-    }
-
-    static void Key(string name)
-    {
-        if (!Enum.TryParse(name, true, out KeyCode key))
-        {
-            Console.WriteLine("unknown key: " + name);
-            return;
-        }
-        Input.PressKey(key);
-        Frames(1);
-    }
-
-    static void Click(string name)
-    {
-        GameObject target = Scenes.FindActive(name);
-        if (target == null)
-        {
-            Console.WriteLine("nothing active named " + name);
-            return;
-        }
-        if (!(target.transform is RectTransform) && !(target.GetComponent<Collider2D>() is Collider2D col && col.enabled))
-        {
-            Console.WriteLine(name + " can't be clicked now");
-            return;
-        }
-        Vector2 at = ScreenPosition(target);
-        PlayerLoop.QueueInput(() => EventSystem.PointerDown(target, at));
-        Frames(1);
-        PlayerLoop.QueueInput(EventSystem.PointerUp);
-        // a click takes a moment: button animations play out before the next command
-        Frames(ClickFrames - 1);
-    }
-
-    static Vector2 ScreenPosition(GameObject target)
-    {
-        if (target.transform is RectTransform || Camera.main == null)
-        {
-            return target.transform.position;
-        }
-        return Camera.main.WorldToScreenPoint(target.transform.position);
-    }
-
-    /// Prints the active texts on screen, each with its object's path, then the bank.
-    static void Show()
-    {
-        foreach (GameObject go in GameObject.SceneObjects().Where(g => g.activeInHierarchy))
-        {
-            foreach (Component c in go.GetComponents<Component>())
-            {
-                string text = c is Text t && t.enabled ? t.text : c is TMP_Text tmp && tmp.enabled ? tmp.text : null;
-                if (!string.IsNullOrWhiteSpace(text))
-                {
-                    Console.WriteLine(Scenes.PathOf(go) + ": " + text.Replace("\n", " | "));
-                }
-            }
-        }
-        Scenes.ShowBank();
     }
 }

@@ -116,15 +116,4 @@ public static partial class Scenes
     {
         return go.transform.parent == null ? go.name : PathOf(go.transform.parent.gameObject) + "/" + go.name;
     }
-
-    public static void ShowBank()
-    {
-        if (Object.FindObjectOfType<Calculator>() == null)
-        {
-            return;
-        }
-        Cry bank = PerfectSingleton<Calculator>.instance.bank;
-        System.Console.WriteLine("bank: entropy " + Calculator.MakeReadableNumber(bank.a) + ", ideas " + Calculator.MakeReadableNumber(bank.b)
-            + ", premium " + Calculator.MakeReadableNumber(bank.c) + ", cubes " + Calculator.MakeReadableNumber(bank.d));
-    }
 }

@@ -108,7 +108,7 @@ public class Calculator : PerfectSingleton<Calculator> {
     /// <summary>
     /// Sums each item's rate times time. With no items it returns a fresh Cry.
     /// </summary>
-    Cry IncomeOverTime(double time) {
+    public Cry IncomeOverTime(double time) {
         Cry incomeRate = new Cry();
         foreach (KeyValuePair<string , ItemInfo> item in ItemInfo.items) {
             incomeRate += item.Value.incomeRate * time;

@@ -76,7 +76,7 @@ public class TimeManager : MonoBehaviour
             return;
         }
         Calculator calculator = PerfectSingleton<Calculator>.instance;
-        idleCredit = calculator.CalculateAddedIncome(secondsAway * rate);
+        idleCredit = calculator.IncomeOverTime(secondsAway * rate);
         if (idleCredit.a <= 0 && idleCredit.b <= 0)
         {
             return;
