@@ -161,16 +161,12 @@ public class ItemInfo
         return baseCost * count;
     }
 
-    //--Income per second of all units owned, with the purchased research on this item, the game speed and the prestige bonus-->
-    public Cry incomeRate
+    //--Income per second of one unit, with the purchased research on this item, the game speed and the prestige bonus-->
+    public Cry unitIncomeRate
     {
         get
         {
-            if (owned <= 0)
-            {
-                return new Cry();
-            }
-            double rate = owned;
+            double rate = 1;
             foreach (var item in items)
             {
                 if (item.Value.purchased && item.Value.effects != null)
@@ -185,6 +181,19 @@ public class ItemInfo
                 }
             }
             return income * (rate * Constants.PRODUCTION_RATE * PerfectSingleton<Calculator>.instance.CalPrestigeBonus());
+        }
+    }
+
+    //--Income per second of all units owned-->
+    public Cry incomeRate
+    {
+        get
+        {
+            if (owned <= 0)
+            {
+                return new Cry();
+            }
+            return unitIncomeRate * owned;
         }
     }
 

@@ -105,7 +105,7 @@ public class UIEvolutionItem : MonoBehaviour
         }
         txtCost.color = canAfford ? Color.white : Constants.COLOR_OF_CAN_NOT_BUY;
 
-        string unitIncome = Calculator.MakeReadableCry(UnitIncome());
+        string unitIncome = Calculator.MakeReadableCry(item.unitIncomeRate);
         if (unitIncome == string.Empty)
         {
             txtIncome.text = string.Empty;
@@ -120,26 +120,6 @@ public class UIEvolutionItem : MonoBehaviour
         }
 
         btn.interactable = canAfford;
-    }
-
-    //--What one unit gives a second: the item's income with the purchased research on it, the game speed and the prestige bonus, as incomeRate counts it-->
-    Cry UnitIncome()
-    {
-        double rate = 1;
-        foreach (var other in ItemInfo.items)
-        {
-            if (other.Value.purchased && other.Value.effects != null)
-            {
-                foreach (Effect effect in other.Value.effects)
-                {
-                    if (effect is EffectProduction && effect.id == item.type)
-                    {
-                        rate = rate * (1 + ((EffectProduction)effect).production);
-                    }
-                }
-            }
-        }
-        return item.income * (rate * Constants.PRODUCTION_RATE * PerfectSingleton<Calculator>.instance.CalPrestigeBonus());
     }
 
     //--How many a press buys: one of what is sold once, else the purchase order; max (-1) is the most the bank affords, at least one-->
