@@ -103,7 +103,10 @@ public static partial class Scenes
         gc.vignetteWhite = Ui("VignetteWhite", canvas, typeof(Image)).GetComponent<Image>();
         gc.vignetteBlack = Ui("VignetteBlack", canvas, typeof(Image)).GetComponent<Image>();
         gc.black = Ui("Black", canvas, typeof(Image)).GetComponent<Image>();
-        gc.uiAscention = Ui("AscensionView", canvas);
+        gc.uiAscention = AscensionView(canvas);
+        var prestige = Ui("Prestige", hud.transform, typeof(Image)).At(0, 480).AddComponent<UIAssention>();
+        prestige.txtDisplay = Label("cubes", prestige.transform);
+        prestige.bar = Ui("bar", prestige.transform, typeof(Image)).GetComponent<Image>();
 
         gc.cameraHandler = cameraHandler;
         gc.timeManager = Obj("TimeManager", null).AddComponent<TimeManager>();
@@ -116,6 +119,31 @@ public static partial class Scenes
         var canvasController = canvas.gameObject.AddComponent<CanvasController>();
         canvasController.hud = hud.GetComponent<CanvasGroup>();
         gc.tiles = Tree();
+    }
+
+    /// The Reality Engine: the level and cubes, its upgrades bought with cubes, and the two reboots.
+    static GameObject AscensionView(Transform canvas)
+    {
+        GameObject view = Ui("AscensionView", canvas);
+        var info = Ui("AscensionUI", view.transform).At(0, 450).AddComponent<AscensionUI>();
+        info.txtPrestiageLvl = Label("level", info.transform);
+        info.txtBank = Label("cubes", info.transform);
+        Label("label", Ui("BtnRebootSimulation", view.transform, typeof(Image), typeof(AssendReset)).At(-300, -450).transform, "Reboot the simulation");
+        Label("label", Ui("BtnRebootUniverse", view.transform, typeof(Image), typeof(StartUniverse)).At(300, -450).transform, "Reboot the universe");
+        Transform rows = Ui("RealityEngine", view.transform).transform;
+        ItemDefs.init();
+        ItemDefs.InitDefs();
+        foreach (ItemInfo item in ItemInfo.items.Values)
+        {
+            if (item.category == ItemInfo.CategoryType.ASCENSION && !item.type.StartsWith("achievement"))
+            {
+                var row = Object.Instantiate(Resources.Load("host/StoreRow") as GameObject, rows).GetComponent<UIEvolutionItem>();
+                row.itemType = item.type;
+                row.hideIfOwned = true;
+            }
+        }
+        ItemInfo.Clean();
+        return view;
     }
 
     static GameObject Tagged(string tag, float x, float y)

@@ -33,10 +33,21 @@ public static partial class Scenes
                 BuildMain();
                 break;
             case "Ascension":
+                Reboot("The simulation has crashed");
                 break;
             case "reboot":
+                Reboot("Rebooting the simulation");
                 break;
         }
+    }
+
+    /// The scenes between two runs: a message on a black screen, and the RebootControler that loads "Main".
+    static void Reboot(string message)
+    {
+        Obj("Main Camera", null, typeof(Camera)).tag = "MainCamera";
+        Transform canvas = Ui("Canvas", null, typeof(Canvas)).At(Screen.width / 2f, Screen.height / 2f).transform;
+        Label("message", canvas, message);
+        Obj("RebootControler", null, typeof(RebootControler));
     }
 
     // --- building blocks ---

@@ -8,6 +8,7 @@ public class UIEvolutionItem : MonoBehaviour
     const float REFRESH_TIME = 0.5f;    // seconds between refreshes while shown: the bank changes every second
 
     public bool hideIfOwned;            // research is sold once: the row goes once it is owned
+    public string itemType;             // the item of a row placed in the scene
 
     ItemInfo item;
     UIButtonBase btn;
@@ -37,6 +38,14 @@ public class UIEvolutionItem : MonoBehaviour
         UpdateView();
     }
 
+    void Start()
+    {
+        if (item == null && !string.IsNullOrEmpty(itemType))
+        {
+            Init(itemType);
+        }
+    }
+
     TextMeshProUGUI AddText(string textName, int column)
     {
         GameObject go = new GameObject(textName);
@@ -49,7 +58,7 @@ public class UIEvolutionItem : MonoBehaviour
     void OnEnable()
     {
         Calculator.OnUpdate += UpdateView;
-        // refresh on the next frame: the row must not hide itself while it is being shown
+        // refresh on the next frame
         refreshTimer = 0f;
     }
 
@@ -60,7 +69,7 @@ public class UIEvolutionItem : MonoBehaviour
 
     void Update()
     {
-        refreshTimer -= Time.unscaledDeltaTime;
+        refreshTimer -= Time.deltaTime;
         if (refreshTimer <= 0f)
         {
             refreshTimer = REFRESH_TIME;
@@ -77,12 +86,13 @@ public class UIEvolutionItem : MonoBehaviour
         }
 
         bool show = !item.locked && !(hideIfOwned && item.purchased);
-        if (gameObject.activeSelf != show)
+        foreach (Transform child in transform)
         {
-            gameObject.SetActive(show);
+            child.gameObject.SetActive(show);
         }
         if (!show)
         {
+            btn.interactable = false;
             return;
         }
 

@@ -37,7 +37,7 @@ public class UIToolTip : MonoBehaviour
         return NewDecisionPanel(msg, iconPath, dismissText, dismissColor, confirmText, confirmColor, secondText, secondColor, null);
     }
 
-    //--The second button is the ad button: it always shows, with the plain "watch ad" label when the caller gives none-->
+    //--The second button, when the caller gives one, is the ad button-->
     public static UIDecisionPanel ShowOffer(string msg, string iconPath, string dismissText, string dismissColor, string confirmText, string confirmColor, string secondText, string secondColor, UIEvoAdButton.ADTYPE adType)
     {
         return NewDecisionPanel(msg, iconPath, dismissText, dismissColor, confirmText, confirmColor, secondText, secondColor, adType);
