@@ -119,6 +119,9 @@ public static partial class Scenes
         var canvasController = canvas.gameObject.AddComponent<CanvasController>();
         canvasController.hud = hud.GetComponent<CanvasGroup>();
         gc.tiles = Tree();
+        Boosts(canvas, hud.transform, gc);
+        Views(canvas, hud.transform, gc);
+        Extras(canvas, hud.transform, gc);
     }
 
     /// The Reality Engine: the level and cubes, its upgrades bought with cubes, and the two reboots.
