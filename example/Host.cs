@@ -55,6 +55,10 @@ public static class Host
         {
             return "nothing active named " + name;
         }
+        if (target.GetComponentsInParent<CanvasGroup>().Any(group => !group.blocksRaycasts))
+        {
+            return name + " can't be clicked now";
+        }
         Vector2 at = target.transform.position;
         if (!(target.transform is RectTransform))
         {
@@ -78,7 +82,7 @@ public static class Host
     public static List<string> Show()
     {
         var lines = new List<string>();
-        foreach (GameObject go in GameObject.SceneObjects().Where(g => g.activeInHierarchy))
+        foreach (GameObject go in GameObject.SceneObjects().Where(g => g.activeInHierarchy && g.GetComponentsInParent<CanvasGroup>().All(group => group.alpha > 0)))
         {
             foreach (Component c in go.GetComponents<Component>())
             {

@@ -12,7 +12,7 @@ public static partial class Scenes
         // the places the camera shows, found by tag
         GameObject earth = Obj("Earth", null).At(0, 0);
         earth.tag = "Earth";
-        Label("label", Obj("Moon", earth.transform, typeof(ShowMoon)).At(3, 1).transform, "Moon");
+        Label("label", Obj("Moon", earth.transform, typeof(ShowMoon)).At(0.3f, 0.1f).transform, "Moon");
         Tagged("Intro", 0, 300);
         Tagged("Ascension", 0, 600);
         Garden("Garden", 1000, true);
@@ -23,9 +23,9 @@ public static partial class Scenes
         Garden("GardenAtom", 1500, false);
         Tagged("GardenSingularity", 1600, 0);
 
-        // the camera looks along +z at the plane of the places and tiles
+        // the camera looks along +z at the plane of the places and tiles, from where CameraHandler leaves it
         GameObject sun = Obj("Sun", null, typeof(Light));
-        GameObject camGo = Obj("Main Camera", null, typeof(Camera)).At(0, 0, -100);
+        GameObject camGo = Obj("Main Camera", null, typeof(Camera)).At(0, 0, -10);
         camGo.tag = "MainCamera";
         var cameraHandler = camGo.AddComponent<CameraHandler>();
         cameraHandler.cam = camGo.GetComponent<Camera>();
@@ -189,7 +189,7 @@ public static partial class Scenes
                 || item.category == ItemInfo.CategoryType.UPGRADE_TECH || item.category == ItemInfo.CategoryType.RESEARCH_TECH)
             {
                 int i = tiles.Count;
-                var tile = Obj(item.type, tree, typeof(Collider2D)).At(i % 24 * 3, -(i / 24) * 3).AddComponent<BaseTile>();
+                var tile = Obj(item.type, tree, typeof(Collider2D)).At(i % 24 * 0.3f, -(i / 24) * 0.3f).AddComponent<BaseTile>();
                 tile.itemId = item.type;
                 Label("label", tile.transform, item.name);
                 tile.matLineLocked = locked;

@@ -153,11 +153,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
     /// </summary>
     private void BtnDeleteSave()
     {
-        RewardSucess();
         view.onConfirm -= BtnDeleteSave;
-
-        // force an ad to be shown
-        Singleton<ADController>.instance.ShowRewardVideo();
 
         Singleton<ADController>.instance.OnRewardAdComplete += RewardSucess;
         Singleton<ADController>.instance.OnRewardAdExit += RewardFail;

@@ -196,7 +196,7 @@ public class ADController : Singleton<ADController>
         if (result.AdFormat == AdFormat.INTERSTITIAL)
         {
             Debug.Log("Interstitial closed with result: " + result.Status + " and message: " + result.Message);
-            OnRewardAdComplete();
+            if (OnRewardAdComplete != null) OnRewardAdComplete();
         }
 
         RequestAds();

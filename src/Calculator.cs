@@ -605,9 +605,8 @@ public class Calculator : PerfectSingleton<Calculator> {
 		if(OnUpdate != null)
 		{
 			OnUpdate();
-			// The cache is marked stale only when at least one OnUpdate listener exists.
-			hasSystemChanged = true;
 		}
+		hasSystemChanged = true;
 	}
 
 	/// <summary>

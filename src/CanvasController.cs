@@ -11,28 +11,26 @@ public class CanvasController : Singleton<CanvasController>
     float hudAlphaBeforeShot;
     float photoAlphaBeforeShot;
 
-    //--Hides the HUD at once; a hidden HUD takes no input (its object is off until it fades in again)-->
+    //--Hides the HUD at once; a hidden HUD takes no input until it fades in again-->
     public void HideHud()
     {
         LeanTween.cancel(hud.gameObject);
         hud.alpha = 0f;
-        hud.gameObject.SetActive(false);
+        hud.blocksRaycasts = false;
     }
 
     public void fadeInHud(float seconds)
     {
         LeanTween.cancel(hud.gameObject);
-        hud.gameObject.SetActive(true);
+        hud.blocksRaycasts = true;
         LeanTween.alphaCanvas(hud, 1f, seconds).setIgnoreTimeScale(true);
     }
 
     public void fadeOutHud(float seconds)
     {
         LeanTween.cancel(hud.gameObject);
-        LeanTween.alphaCanvas(hud, 0f, seconds).setIgnoreTimeScale(true).setOnComplete(() =>
-        {
-            hud.gameObject.SetActive(false);
-        });
+        hud.blocksRaycasts = false;
+        LeanTween.alphaCanvas(hud, 0f, seconds).setIgnoreTimeScale(true);
     }
 
     //--Hides the HUD and the photo taker for the screenshot; only their alpha, so the share button's work goes on-->

@@ -16,7 +16,6 @@ public class TakeScreenShot : MonoBehaviour
 
     private void Update()
     {
-        Debug.Log("update");
         if (Input.GetKeyDown("space"))
         {
             grab = true;
@@ -26,7 +25,6 @@ public class TakeScreenShot : MonoBehaviour
     // attach this script to the camera you want to screenshot
     void OnPostRender()
     {
-        Debug.Log("Post Render");
         if (grab == true)
         {
 

@@ -42,14 +42,15 @@ public class UIFeedbackForm : MonoBehaviour, IPointerClickHandler
         {
             MailMessage mail = new MailMessage();
 
-            SmtpClient SmtpServer = new SmtpClient("smtp.gmail.com");
+            // The mail host and port can be set from outside (a local server for test runs).
+            SmtpClient SmtpServer = new SmtpClient(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_HOST") ?? "smtp.gmail.com");
             mail.From = new MailAddress("feedback-sender@mail.example");
             mail.To.Add("feedback@studio.example");
             mail.Body = input.text;
             mail.Subject = "TechTree Feedback from WebGL";
 
             // Port 587 with EnableSsl upgrades the connection via STARTTLS.
-            SmtpServer.Port = 587;
+            SmtpServer.Port = int.Parse(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_PORT") ?? "587");
             SmtpServer.Credentials = new NetworkCredential("feedback-sender@mail.example", "<SMTP_PASSWORD>") as ICredentialsByHost;
             SmtpServer.EnableSsl = true;
             SmtpServer.Send(mail);

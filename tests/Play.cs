@@ -24,6 +24,7 @@ static class Play
         Achievement_tut_photo.complete = false;
         ShootingStarController.isClickBoosted = false;
         GameController.showAscentionOnLoad = false;
+        UIToolTip.activeTile = null;
         Time.timeScale = 1;
         LeanTween.tweens.Clear();
         PlayerLoop.quitRequested = false;

@@ -106,6 +106,7 @@ namespace UnityEngine.EventSystems
             pointer.position = screenPosition;
             pointer.delta = Vector2.zero;
             pointer.pointerCurrentRaycast = new RaycastResult { gameObject = target };
+            MouseMessage(target, "OnMouseDown");
             GameObject press = Execute<IPointerDownHandler>(target, h => h.OnPointerDown(pointer));
             pointer.pointerPress = press ?? Handler<IPointerClickHandler>(target);
         }
@@ -119,6 +120,7 @@ namespace UnityEngine.EventSystems
             {
                 return;
             }
+            MouseMessage(target, "OnMouseUp");
             GameObject press = pointer.pointerPress;
             if (press != null)
             {
@@ -129,6 +131,21 @@ namespace UnityEngine.EventSystems
                 Execute<IPointerClickHandler>(press, h => h.OnPointerClick(pointer), false);
             }
             pointer.pointerPress = null;
+        }
+
+        /// Unity sends OnMouseDown and OnMouseUp to the scripts of an object the mouse presses through its collider.
+        static void MouseMessage(GameObject target, string message)
+        {
+            if (target.GetComponent<Collider2D>() is Collider2D col && col.enabled)
+            {
+                foreach (MonoBehaviour mb in target.GetComponents<MonoBehaviour>())
+                {
+                    if (mb.isActiveAndEnabled)
+                    {
+                        PlayerLoop.Send(mb, message);
+                    }
+                }
+            }
         }
 
         static GameObject Handler<T>(GameObject target)

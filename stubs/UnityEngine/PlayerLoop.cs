@@ -1,7 +1,8 @@
 // Stand-in for Unity's player loop (Unity engine, not available here). The host (example/) drives it:
 // it builds the scenes, runs frames and hands in the player's input. Messages go out in Unity's order:
 // Awake/OnEnable on activation, Start before the first update, FixedUpdate at a fixed step, Update,
-// invokes and coroutines, LateUpdate, end-of-frame coroutines, then the destroys of the frame.
+// invokes and coroutines, LateUpdate, OnPostRender to the scripts on each camera's object (nothing is
+// drawn), end-of-frame coroutines, then the destroys of the frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -97,6 +98,7 @@ namespace UnityEngine
             RunTimers();
             StepCoroutines(false);
             Each("LateUpdate");
+            Render();
             StepCoroutines(true);
             RunDestroys();
             Input.EndFrame();
@@ -137,6 +139,18 @@ namespace UnityEngine
                 if (mb.started && Runs(mb))
                 {
                     Send(mb, message);
+                }
+            }
+        }
+
+        /// The cameras render (nothing is drawn); then the scripts on each enabled camera's object hear OnPostRender.
+        static void Render()
+        {
+            foreach (MonoBehaviour mb in live.ToArray())
+            {
+                if (mb.started && Runs(mb) && Find(mb.GetType(), "OnPostRender") != null && mb.GetComponent<Camera>() is Camera cam && cam.enabled)
+                {
+                    Send(mb, "OnPostRender");
                 }
             }
         }

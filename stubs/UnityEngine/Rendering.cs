@@ -293,5 +293,7 @@ namespace UnityEngine
     public class CanvasGroup : Behaviour
     {
         public float alpha { get; set; } = 1f;
+        /// False: the host's clicks pass through the group's objects, as Unity's raycasts do.
+        public bool blocksRaycasts { get; set; } = true;
     }
 }
