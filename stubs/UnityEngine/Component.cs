@@ -131,11 +131,6 @@ namespace UnityEngine
             invokes.RemoveAll(t => t.method == methodName);
         }
 
-        public bool IsInvoking(string methodName)
-        {
-            return invokes.Exists(t => t.method == methodName);
-        }
-
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             var co = new Coroutine(routine);
@@ -144,14 +139,5 @@ namespace UnityEngine
             return co;
         }
 
-        public void StopCoroutine(Coroutine routine)
-        {
-            coroutines.Remove(routine);
-        }
-
-        public void StopAllCoroutines()
-        {
-            coroutines.Clear();
-        }
     }
 }
