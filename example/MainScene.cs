@@ -1,5 +1,6 @@
 // The scene "Main": the universe, the gardens, the tech tree, the camera and the HUD canvas.
 using System.Collections.Generic;
+using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -134,18 +135,15 @@ public static partial class Scenes
         Label("label", Ui("BtnRebootSimulation", view.transform, typeof(Image), typeof(AssendReset)).At(-300, -450).transform, "Reboot the simulation");
         Label("label", Ui("BtnRebootUniverse", view.transform, typeof(Image), typeof(StartUniverse)).At(300, -450).transform, "Reboot the universe");
         Transform rows = Ui("RealityEngine", view.transform).transform;
-        ItemDefs.init();
-        ItemDefs.InitDefs();
-        foreach (ItemInfo item in ItemInfo.items.Values)
+        foreach (ItemInfo item in Definitions(ItemInfo.CategoryType.ASCENSION))
         {
-            if (item.category == ItemInfo.CategoryType.ASCENSION && !item.type.StartsWith("achievement"))
+            if (!item.type.StartsWith("achievement"))
             {
                 var row = Object.Instantiate(Resources.Load("host/StoreRow") as GameObject, rows).GetComponent<UIEvolutionItem>();
                 row.itemType = item.type;
                 row.hideIfOwned = true;
             }
         }
-        ItemInfo.Clean();
         return view;
     }
 
@@ -181,24 +179,27 @@ public static partial class Scenes
         Transform tree = Obj("Tree", null).At(0, -300).transform;
         var locked = new Material { name = "LineLocked" };
         var solid = new Material { name = "LineSolid" };
+        foreach (ItemInfo item in Definitions(ItemInfo.CategoryType.UPGRADE, ItemInfo.CategoryType.RESEARCH, ItemInfo.CategoryType.UPGRADE_TECH, ItemInfo.CategoryType.RESEARCH_TECH))
+        {
+            int i = tiles.Count;
+            var tile = Obj(item.type, tree, typeof(Collider2D)).At(i % 24 * 0.3f, -(i / 24) * 0.3f).AddComponent<BaseTile>();
+            tile.itemId = item.type;
+            Label("label", tile.transform, item.name);
+            tile.matLineLocked = locked;
+            tile.matLineSolid = solid;
+            tiles.Add(tile);
+        }
+        return tiles;
+    }
+
+    /// The game's items of these categories, in definition order, as the editor knows them when the scene is laid out.
+    static List<ItemInfo> Definitions(params ItemInfo.CategoryType[] categories)
+    {
         ItemDefs.init();
         ItemDefs.InitDefs();
-        foreach (ItemInfo item in ItemInfo.items.Values)
-        {
-            if (item.category == ItemInfo.CategoryType.UPGRADE || item.category == ItemInfo.CategoryType.RESEARCH
-                || item.category == ItemInfo.CategoryType.UPGRADE_TECH || item.category == ItemInfo.CategoryType.RESEARCH_TECH)
-            {
-                int i = tiles.Count;
-                var tile = Obj(item.type, tree, typeof(Collider2D)).At(i % 24 * 0.3f, -(i / 24) * 0.3f).AddComponent<BaseTile>();
-                tile.itemId = item.type;
-                Label("label", tile.transform, item.name);
-                tile.matLineLocked = locked;
-                tile.matLineSolid = solid;
-                tiles.Add(tile);
-            }
-        }
+        var found = ItemInfo.items.Values.Where(item => System.Array.IndexOf(categories, item.category) >= 0).ToList();
         ItemInfo.Clean();
-        return tiles;
+        return found;
     }
 
     /// Sets a private serialized field, as the editor does.
