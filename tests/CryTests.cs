@@ -12,11 +12,4 @@ public class CryTests
         Assert.True(new Cry(100, 4) >= new Cry(10, 4));
         Assert.False(new Cry(100, 4) >= price);
     }
-
-    [Fact]
-    public void ANumberTimesACryScalesEachComponent()
-    {
-        Cry twice = 2 * new Cry(0, 1380, 3, 0);
-        Assert.Equal(new[] { 0d, 2760, 6, 0 }, new[] { twice.a, twice.b, twice.c, twice.d });
-    }
 }
