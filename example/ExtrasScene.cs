@@ -36,8 +36,6 @@ public static partial class Scenes
         feedback.fromGO = Ui("FeedbackForm", feedback.transform);
         Label("title", feedback.fromGO.transform, "Tell us what you think").gameObject.At(0, 150);
         feedback.input = Ui("FeedbackInput", feedback.fromGO.transform, typeof(Image)).AddComponent<TMP_InputField>();
-        // the host has no keyboard text: the field holds a message the player sends as it is
-        feedback.input.text = "I like the game.";
         feedback.btnSubmit = Button<UIButtonBase>("BtnSendFeedback", feedback.fromGO.transform, "Send");
         feedback.btnSubmit.gameObject.At(0, -150);
         feedback.thankyouGO = Ui("FeedbackThanks", feedback.transform);
@@ -133,9 +131,7 @@ public static partial class Scenes
     /// A label under the object that tells what it is doing, for `show`: nothing is drawn here.
     static GameObject Shown(GameObject go, Func<string> describe = null)
     {
-        Transform t = go.transform;
-        Label("readout", t).gameObject.AddComponent<HostReadout>().describe = describe
-            ?? (() => "position " + t.localPosition + ", rotation " + t.localEulerAngles + ", scale " + t.localScale);
+        Label("readout", go.transform).gameObject.AddComponent<HostReadout>().describe = describe;
         return go;
     }
 }
@@ -143,10 +139,13 @@ public static partial class Scenes
 /// Host: writes what its object is doing into its label once a frame.
 public class HostReadout : MonoBehaviour
 {
+    /// When null (as in a copy of a prefab), the object's place.
     public Func<string> describe;
 
     void LateUpdate()
     {
-        GetComponent<TextMeshProUGUI>().text = describe();
+        Transform t = transform.parent;
+        GetComponent<TextMeshProUGUI>().text = describe != null ? describe()
+            : "position " + t.localPosition + ", rotation " + t.localEulerAngles + ", scale " + t.localScale;
     }
 }

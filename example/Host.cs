@@ -78,6 +78,18 @@ public static class Host
         return null;
     }
 
+    /// Types into the newest active input field of that name as a keyboard would (empty text clears it); null when done, else why not.
+    public static string Type(string name, string text)
+    {
+        TMP_InputField field = Scenes.FindActive(name)?.GetComponent<TMP_InputField>();
+        if (field == null)
+        {
+            return "no active input field named " + name;
+        }
+        field.text = text;
+        return null;
+    }
+
     /// The active texts on screen, each with its object's path, then the bank.
     public static List<string> Show()
     {
@@ -86,7 +98,7 @@ public static class Host
         {
             foreach (Component c in go.GetComponents<Component>())
             {
-                string text = c is Text t && t.enabled ? t.text : c is TMP_Text tmp && tmp.enabled ? tmp.text : null;
+                string text = c is Text t && t.enabled ? t.text : c is TMP_Text tmp && tmp.enabled ? tmp.text : c is TMP_InputField field ? field.text : null;
                 if (!string.IsNullOrWhiteSpace(text))
                 {
                     lines.Add(Scenes.PathOf(go) + ": " + text.Replace("\n", " | "));

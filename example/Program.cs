@@ -45,6 +45,14 @@ static class Program
                         Console.WriteLine("unknown key: " + arg);
                     }
                     break;
+                case "type":
+                    string[] field = arg.Split(new[] { ' ' }, 2);
+                    string notTyped = Host.Type(field[0], field.Length > 1 ? field[1] : "");
+                    if (notTyped != null)
+                    {
+                        Console.WriteLine(notTyped);
+                    }
+                    break;
                 case "wait":
                     Host.Wait(float.Parse(arg, CultureInfo.InvariantCulture));
                     break;
@@ -55,7 +63,7 @@ static class Program
                     PlayerLoop.quitRequested = true;
                     break;
                 default:
-                    Console.WriteLine("unknown command: " + parts[0] + " (click NAME, key K, wait S, show, quit)");
+                    Console.WriteLine("unknown command: " + parts[0] + " (click NAME, key K, type NAME TEXT, wait S, show, quit)");
                     break;
             }
         }

@@ -45,7 +45,7 @@ public static partial class Scenes
         Bound<ActiveInView>(toTree, CameraView.EARTH, CameraView.SOLAR).activeView.AddRange(GardenViews);
 
         // the life bought for each garden appears on its planet and wanders there
-        Resources.AddPrefab("host/Life", () => Obj("Life", null, typeof(SpriteRenderer), typeof(Wander)));
+        Resources.AddPrefab("host/Life", () => Shown(Obj("Life", null, typeof(SpriteRenderer), typeof(Wander))));
         var life = Resources.Load("host/Life") as GameObject;
         Planet("Garden", CameraView.GARDEN_MICRO, life);
         Planet("GardenOcean", CameraView.GARDEN_OCEAN, life);

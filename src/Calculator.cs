@@ -55,6 +55,9 @@ public class Calculator : PerfectSingleton<Calculator> {
     /// </summary>
     void FixedUpdate() {
        
+		// Recomputed every step from scratch, so boosts never compound across steps.
+		CalculateBoost();
+
         // Update the amount of energy _bank has
         Cry tempAdd = CalculateAddedIncome(Time.deltaTime);
 		bank += tempAdd;
@@ -71,9 +74,6 @@ public class Calculator : PerfectSingleton<Calculator> {
 			EarnValuePerSec.d = 0;
 			timeDelta = 0;
 		}
-
-		// Recomputed every step from scratch, so boosts never compound across steps.
-		CalculateBoost();
         
 		// Needs achievementSystem, which Setup assigns.
 		achievementSystem.Status();

@@ -76,6 +76,7 @@ public class TimeManager : MonoBehaviour
             return;
         }
         Calculator calculator = PerfectSingleton<Calculator>.instance;
+        calculator.CalculateBoost();
         idleCredit = calculator.IncomeOverTime(secondsAway * rate);
         if (idleCredit.a <= 0 && idleCredit.b <= 0)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using CompleteProject;
 using UnityEngine;
 using UnityEngine.Purchasing;
 using Xunit;
@@ -132,7 +133,7 @@ public class BoostTests
     }
 
     [Fact]
-    public void TheGemStoreListsThePacksAndBillingDeclinesUnlessPaid()
+    public void TheGemStoreListsThePacksBillingDeclinesAndAPaidPackAddsGems()
     {
         Calculator calculator = Play.Start();
         Play.Click("BtnGemStore");
@@ -152,15 +153,8 @@ public class BoostTests
         Assert.Contains("OnPurchaseFailed: FAIL. Product: 'consumable100', PurchaseFailureReason: PaymentDeclined", log.ToString());
         Assert.Equal(0, calculator.bank.c);
 
-        PurchasingManager.paid = true;
-        try
-        {
-            Play.Click("Gems150");
-        }
-        finally
-        {
-            PurchasingManager.paid = false;
-        }
+        // the paid side, which billing never gives here: the store hands the game a bought pack
+        Purchaser.instance.ProcessPurchase(new PurchaseEventArgs(Purchaser.m_StoreController.products.WithID(Purchaser.kProductIDConsumable300)));
         Assert.Equal(150, calculator.bank.c);
         Assert.Contains("bank\t0\t0\t150\t0", File.ReadAllText(Path.Combine(Application.persistentDataPath, "save.txt")));
         Play.Click("CloseGemStore");

@@ -76,7 +76,7 @@ public class ExtrasTests
         Play.Start();
         Play.Click("BtnFeedback");
         string text = "More planets please " + Guid.NewGuid().ToString("N");
-        Scenes.FindActive("FeedbackInput").GetComponent<TMP_InputField>().text = text;
+        Assert.Null(Host.Type("FeedbackInput", text));
         Play.Click("BtnSendFeedback");
         Assert.False(Play.Active("FeedbackForm"));
         Assert.True(Play.Shows("Feedback/FeedbackThanks: Thanks for the feedback."));

@@ -1,6 +1,6 @@
 // Stand-in for Unity IAP (Unity's in-app purchasing package; billing is not rebuilt here): it initializes
 // with the products it was given and answers every purchase as failed, payment declined: nobody is
-// charged and nothing is granted. Only a test may set it to paid (PurchasingManager.paid).
+// charged and nothing is granted.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -198,12 +198,9 @@ namespace UnityEngine.Purchasing
         }
     }
 
-    /// The store controller: every purchase fails as declined, unless a test has set paid.
+    /// The store controller: every purchase fails as declined.
     public class PurchasingManager : IStoreController
     {
-        /// Only tests set this: when true, a purchase goes through as paid (ProcessPurchase) instead of failing.
-        public static bool paid;
-
         readonly IStoreListener listener;
 
         internal PurchasingManager(IStoreListener listener, ProductCollection products)
@@ -216,14 +213,7 @@ namespace UnityEngine.Purchasing
 
         public void InitiatePurchase(Product product)
         {
-            if (paid)
-            {
-                listener.ProcessPurchase(new PurchaseEventArgs(product));
-            }
-            else
-            {
-                listener.OnPurchaseFailed(product, PurchaseFailureReason.PaymentDeclined);
-            }
+            listener.OnPurchaseFailed(product, PurchaseFailureReason.PaymentDeclined);
         }
     }
 

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.PlayerPrefs (Unity engine, not available here): kept in a plain file in the
-// host's data folder, one "key<TAB>type<TAB>value" a line, so they last between runs.
+// host's data folder, one "key<TAB>value" a line, so they last between runs.
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
