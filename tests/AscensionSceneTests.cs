@@ -60,9 +60,7 @@ public class AscensionSceneTests
         Host.Wait(0.6f);
         double rate = calculator.IncomeOverTime(1).a;
         Play.Click("a_speed_1");
-        double before = calculator.bank.a;
-        Host.Wait(1);
-        Assert.InRange(calculator.bank.a - before, rate * 1.9, rate * 2.1);
+        Assert.InRange(Play.Earned(calculator, 1), rate * 1.9, rate * 2.1);
         Play.Click("a_click_pow_1");
         Assert.Equal(2, calculator.bank.d);
         Assert.Equal(Constants.BASE_PRODUCTION * 2, Constants.PRODUCTION_RATE, 6);

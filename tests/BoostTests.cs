@@ -14,7 +14,7 @@ public class BoostTests
         calculator.bank = new Cry(1500);
         calculator.BuyItem(ItemInfo.findItem("item_amino_acid"), 100);
         Host.Wait(4);
-        Assert.InRange(Earned(calculator, 2), 9.5, 10.5);
+        Assert.InRange(Play.Earned(calculator, 2), 9.5, 10.5);
 
         Play.Click("BtnLifeBoost");
         Assert.True(Play.Shows("A free life boost!"));
@@ -22,7 +22,7 @@ public class BoostTests
         Host.Wait(2);
         Assert.True(Play.Active("BoostGlow"));
         Assert.True(Play.Shows("00:29:"));
-        Assert.InRange(Earned(calculator, 2), 19.5, 20.5);
+        Assert.InRange(Play.Earned(calculator, 2), 19.5, 20.5);
 
         Play.Click("ConfirmSecond");
         Host.Wait(4);
@@ -40,7 +40,7 @@ public class BoostTests
         Host.Wait(2);
         Assert.False(ADBoostButton.isBoosted);
         Assert.False(Play.Active("BoostGlow"));
-        Assert.InRange(Earned(calculator, 2), 9.5, 10.5);
+        Assert.InRange(Play.Earned(calculator, 2), 9.5, 10.5);
     }
 
     [Fact]
@@ -51,10 +51,10 @@ public class BoostTests
         Host.Wait(7);
         Play.Click("BtnAutoTap");
         Assert.Equal(BoostTimer.BoostTimerStates.ACTIVE, timer.state);
-        Assert.InRange(Earned(calculator, 10), 28, 30);
+        Assert.InRange(Play.Earned(calculator, 10), 28, 30);
         Host.Wait(20);
         Assert.Equal(BoostTimer.BoostTimerStates.COOLDOWN, timer.state);
-        Assert.Equal(0, Earned(calculator, 2));
+        Assert.Equal(0, Play.Earned(calculator, 2));
 
         Play.Click("BtnRecharge");
         Play.Click("ConfirmSecond");
@@ -159,13 +159,5 @@ public class BoostTests
         Assert.Contains("bank\t0\t0\t150\t0", File.ReadAllText(Path.Combine(Application.persistentDataPath, "save.txt")));
         Play.Click("CloseGemStore");
         Assert.False(Play.Active("CanvasBuyGems(Clone)"));
-    }
-
-    /// The entropy earned in the next seconds.
-    static double Earned(Calculator calculator, float seconds)
-    {
-        double before = calculator.bank.a;
-        Host.Wait(seconds);
-        return calculator.bank.a - before;
     }
 }

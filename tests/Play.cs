@@ -39,6 +39,14 @@ static class Play
         PlayerLoop.Shutdown();
     }
 
+    /// The entropy earned in the next seconds.
+    public static double Earned(Calculator calculator, float seconds)
+    {
+        double before = calculator.bank.a;
+        Host.Wait(seconds);
+        return calculator.bank.a - before;
+    }
+
     public static bool Shows(string text)
     {
         return Host.Show().Any(line => line.Contains(text));
