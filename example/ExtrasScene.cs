@@ -1,7 +1,6 @@
 // The scene "Main", continued: the photo booth, the screenshot key, the feedback form, a link, a promo,
 // the version label and the scene's moving parts, each with a readout label that `show` prints.
 using System;
-using System.IO;
 using System.Linq;
 using ProBuilder2.Common;
 using TMPro;
@@ -26,10 +25,9 @@ public static partial class Scenes
         photoTaker.SetActive(false);
         canvas.GetComponent<CanvasController>().photoTaker = photoTaker.GetComponent<CanvasGroup>();
 
-        // Space saves a screenshot into the Screenshots folder beside the data folder, which the host makes
+        // Space saves a screenshot into the Screenshots folder beside the data folder
         GameObject camGo = GameObject.SceneObjects().First(go => go.tag == "MainCamera");
         camGo.AddComponent<TakeScreenShot>();
-        Directory.CreateDirectory(Path.Combine(Application.dataPath, "..", "Screenshots"));
 
         // the feedback form, opened by its button and closed by its close button
         var feedback = Ui("Feedback", canvas, typeof(Image)).At(0, -50).AddComponent<UIFeedbackForm>();

@@ -2,7 +2,9 @@
 // The console (Program.cs) and the tests drive the game through it.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Threading;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -30,9 +32,16 @@ public static class Host
         }
     }
 
+    /// Then, while a script's async work (a mail being sent) is still running, frames go on in real time, up to 30 s.
     public static void Wait(float seconds)
     {
         Frames((int)Math.Round(seconds / FrameTime));
+        var clock = Stopwatch.StartNew();
+        while (PlayerLoop.pendingAsync > 0 && clock.Elapsed.TotalSeconds < 30 && !PlayerLoop.quitRequested)
+        {
+            Thread.Sleep(10);
+            PlayerLoop.Frame(FrameTime);
+        }
     }
 
     /// A key goes down for one frame; false for a name that is no key.

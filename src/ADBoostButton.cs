@@ -78,7 +78,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
         UIDecisionPanel dp = view.GetComponent<UIDecisionPanel>();
         if (dp)
         {
-            LeanTween.delayedCall(1.0f, () =>
+            LeanTween.delayedCall(dp.gameObject, 1.0f, () =>
             {
                 UpdateBoostText(dp.textMsg);
 
@@ -153,7 +153,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
     /// </summary>
     private void BtnDeleteSave()
     {
-        view.onConfirm -= BtnDeleteSave;
+        view.onConfirmSecond -= BtnDeleteSave;
 
         Singleton<ADController>.instance.OnRewardAdComplete += RewardSucess;
         Singleton<ADController>.instance.OnRewardAdExit += RewardFail;
@@ -215,7 +215,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
     {
         if(view)
         {
-            view.onConfirm -= BtnDeleteSave;
+            view.onConfirmSecond -= BtnDeleteSave;
         }
     }
 

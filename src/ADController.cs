@@ -83,6 +83,10 @@ public class ADController : Singleton<ADController>
             interstitialAd = null;
             ResetAdCount();
         }
+        else if (OnRewardAdExit != null)
+        {
+            OnRewardAdExit();
+        }
     }
 
     public void ShowInterstitial()

@@ -470,7 +470,7 @@ public class Calculator : PerfectSingleton<Calculator> {
             realNumber /= 1000000000000000000000000000000000.0d;
             message = realNumber.ToString("N2");
             if(compact){
-				message += "1Dc";
+				message += "Dc";
             }
             else{
 				message += " <size=80%>Decillion</size>";

@@ -392,7 +392,7 @@ public class CameraHandler : MonoBehaviour
 
     void ScrollCamera(Vector2 offset, float speed)
     {
-        if (offset.x + offset.y == 0)
+        if (offset.x == 0 && offset.y == 0)
         {
             return;
         }

@@ -9,6 +9,6 @@ public class RotationMotion : MonoBehaviour {
 
     void Update() {
 
-        transform.Rotate(transform.forward * Time.deltaTime * speed, Space.Self);
+        transform.Rotate(Vector3.forward * Time.deltaTime * speed, Space.Self);
     }
 }

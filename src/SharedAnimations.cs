@@ -42,14 +42,14 @@ public class SharedAnimations : MonoBehaviour
     public static void AnimateToLeftOfScreen(GameObject go, float delay = 0.0f)
     {
         Vector3 orig = go.transform.position;
-        Vector3 end = orig + new Vector3(0.0f, Screen.width * -1.0f, 0.0f);
-        LeanTween.moveY(go, end.y, 0.4f).setEaseInCubic().setOnComplete(onCompleteFunc).setOnStart(onStarting).setDelay(delay).setIgnoreTimeScale(true);
+        Vector3 end = orig + new Vector3(Screen.width * -1.0f, 0.0f, 0.0f);
+        LeanTween.moveX(go, end.x, 0.4f).setEaseInCubic().setOnComplete(onCompleteFunc).setOnStart(onStarting).setDelay(delay).setIgnoreTimeScale(true);
     }
     public static void AnimateFromLeftOfScreen(GameObject go, float delay = 0.0f)
     {
         Vector3 orig = go.transform.position;
-        go.transform.position = orig + new Vector3(0.0f, Screen.width * -1.0f, 0.0f);
-        LeanTween.moveY(go, orig.y, 0.4f).setEaseOutCubic().setOnComplete(onCompleteFunc).setOnStart(onEnding).setDelay(delay).setIgnoreTimeScale(true);
+        go.transform.position = orig + new Vector3(Screen.width * -1.0f, 0.0f, 0.0f);
+        LeanTween.moveX(go, orig.x, 0.4f).setEaseOutCubic().setOnComplete(onCompleteFunc).setOnStart(onEnding).setDelay(delay).setIgnoreTimeScale(true);
     }
 
     private static void onStarting()
@@ -109,12 +109,12 @@ public class SharedAnimations : MonoBehaviour
         if (settings.useCurve)
         {
             pts = new Vector3[]{
-            tempRT.position + new Vector3(tempRT.position.x - GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
-                tempRT.position.y + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),tempRT.position.z),
+            tempRT.position + new Vector3(-GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
+                GetRandNum(settings.minCurveAngle, settings.maxCurveAngle), 0.0f),
             tempRT.position,
             settings.endObject.transform.position,
-            settings.endObject.transform.position + new Vector3(settings.endObject.transform.position.x + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
-                settings.endObject.transform.position.y + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),settings.endObject.transform.position.z)
+            settings.endObject.transform.position + new Vector3(GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
+                GetRandNum(settings.minCurveAngle, settings.maxCurveAngle), 0.0f)
             };
 
             Vector3 lastPos = Vector3.zero;
@@ -169,12 +169,12 @@ public class SharedAnimations : MonoBehaviour
         if (settings.useCurve)
         {
             pts = new Vector3[]{
-            tempSR.transform.position + new Vector3(tempSR.transform.position.x - GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
-                tempSR.transform.position.y + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),tempSR.transform.position.z),
+            tempSR.transform.position + new Vector3(-GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
+                GetRandNum(settings.minCurveAngle, settings.maxCurveAngle), 0.0f),
             tempSR.transform.position,
             settings.endObject.transform.position,
-            settings.endObject.transform.position + new Vector3(settings.endObject.transform.position.x + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
-                settings.endObject.transform.position.y + GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),settings.endObject.transform.position.z)
+            settings.endObject.transform.position + new Vector3(GetRandNum(settings.minCurveAngle, settings.maxCurveAngle),
+                GetRandNum(settings.minCurveAngle, settings.maxCurveAngle), 0.0f)
             };
 
             Vector3 lastPos = Vector3.zero;
@@ -200,6 +200,7 @@ public class SharedAnimations : MonoBehaviour
         else
         {
             Vector3 lastPos = Vector3.zero;
+            LTDescr tween = null;
             tween = LeanTween.move(tempSR.gameObject, settings.endObject.transform.position, settings.duration).setOnComplete(() =>
             {
                 if (settings.destroy)
@@ -363,7 +364,7 @@ public class SharedAnimations : MonoBehaviour
             {
                 callback.Invoke();
             }
-        });
+        }).setIgnoreTimeScale(true);
     }
     public static int UIPingPongBounce(RectTransform rt, float offset, float duration)
     {

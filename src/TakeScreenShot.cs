@@ -49,8 +49,12 @@ public class TakeScreenShot : MonoBehaviour
 
             // save to the project folder
             string path = Application.dataPath + "/../Screenshots/screenshot_" + ssn.ToString() + "_" + UnityEngine.Random.Range(0, 1024).ToString() + ".png";
-            // WriteAllBytes throws if the Screenshots folder does not exist.
+            System.IO.Directory.CreateDirectory(Application.dataPath + "/../Screenshots");
             System.IO.File.WriteAllBytes(path, bytes);
+            if (m_Display == null)
+            {
+                Destroy(tex);
+            }
 
             grab = false;
             Debug.Log("saved " + path);

@@ -34,16 +34,16 @@ public class UIFeedbackForm : MonoBehaviour, IPointerClickHandler
         SendEmail();
     }
 
-    public void SendEmail()
+    public async void SendEmail()
     {
-        // Send blocks until the SMTP exchange finishes or throws; any exception ends in the catch
-        // below.
+        // The SMTP exchange runs while the game goes on; the result text is set on the main thread
+        // when it finishes or throws, and any exception ends in the catch below.
         try
         {
-            MailMessage mail = new MailMessage();
+            using MailMessage mail = new MailMessage();
 
             // The mail host and port can be set from outside (a local server for test runs).
-            SmtpClient SmtpServer = new SmtpClient(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_HOST") ?? "smtp.gmail.com");
+            using SmtpClient SmtpServer = new SmtpClient(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_HOST") ?? "smtp.gmail.com");
             mail.From = new MailAddress("feedback-sender@mail.example");
             mail.To.Add("feedback@studio.example");
             mail.Body = input.text;
@@ -53,7 +53,7 @@ public class UIFeedbackForm : MonoBehaviour, IPointerClickHandler
             SmtpServer.Port = int.Parse(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_PORT") ?? "587");
             SmtpServer.Credentials = new NetworkCredential("feedback-sender@mail.example", "<SMTP_PASSWORD>") as ICredentialsByHost;
             SmtpServer.EnableSsl = true;
-            SmtpServer.Send(mail);
+            await SmtpServer.SendMailAsync(mail);
 
             textThankyou.text = "Thanks for the feedback.";
             Debug.Log("Message sent successfully");

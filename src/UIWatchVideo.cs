@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -120,7 +121,7 @@ public class UIWatchVideo : MonoBehaviour
             float prefBoost = PlayerPrefs.GetFloat("minBoost", 0);
             float total = prefBoost - timeSenceLastDate();
             String seconds = Mathf.Floor(total % 60).ToString("00");
-            String millisecs = ((total * 60) % 60).ToString("00");
+            String millisecs = Mathf.Floor((total * 60) % 60).ToString("00");
             int minutesLeft = (int)(total / 60);
             String minutes = (minutesLeft).ToString("00");
             
@@ -133,7 +134,7 @@ public class UIWatchVideo : MonoBehaviour
     {
         // Get last interaction data
         string prefDate = PlayerPrefs.GetString("EggDate");
-        DateTime oldDate = Convert.ToDateTime(prefDate);
+        DateTime oldDate = Convert.ToDateTime(prefDate, CultureInfo.InvariantCulture);
 
         // show difference
         return (float)DateTime.Now.Subtract(oldDate).TotalMinutes;
@@ -145,11 +146,11 @@ public class UIWatchVideo : MonoBehaviour
         intMinBoost = PlayerPrefs.GetFloat("minBoost", 0);
         if (prefDate == "NO_VALUE")
         {
-            PlayerPrefs.SetString("EggDate", Convert.ToString(System.DateTime.Now));
+            PlayerPrefs.SetString("EggDate", Convert.ToString(System.DateTime.Now, CultureInfo.InvariantCulture));
             prefDate = PlayerPrefs.GetString("EggDate");
         }
 
-        DateTime oldDate = Convert.ToDateTime(prefDate);
+        DateTime oldDate = Convert.ToDateTime(prefDate, CultureInfo.InvariantCulture);
 
         DateTime currentDate = System.DateTime.Now;
         difference = currentDate.Subtract(oldDate);
@@ -183,7 +184,7 @@ public class UIWatchVideo : MonoBehaviour
     {
         Debug.Log("REset Timer");
         DateTime currentDate = System.DateTime.Now;
-        String prefDate = Convert.ToString(currentDate);
+        String prefDate = Convert.ToString(currentDate, CultureInfo.InvariantCulture);
 
         PlayerPrefs.SetString("EggDate", prefDate);
     }

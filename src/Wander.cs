@@ -58,9 +58,9 @@ public class Wander : MonoBehaviour {
                 }
             }
 
-        } else {
+        } else if(transform.localPosition != heading) {
             if(slerping) {
-                model.transform.localRotation = Quaternion.Slerp(model.transform.localRotation, Quaternion.LookRotation(model.transform.localPosition - heading), Time.deltaTime * 1);
+                model.transform.localRotation = Quaternion.Slerp(model.transform.localRotation, Quaternion.LookRotation(transform.localPosition - heading), Time.deltaTime * 1);
             } else {
                 model.transform.localRotation = Quaternion.Slerp(model.transform.localRotation, Quaternion.LookRotation(transform.localPosition - heading), Time.deltaTime * 2);
             }

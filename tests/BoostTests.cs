@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using CompleteProject;
 using UnityEngine;
@@ -10,7 +11,12 @@ public class BoostTests
     [Fact]
     public void TheLifeBoostIsFreeFirstThenCostsAnAdOrGemsAndEndsWithItsTime()
     {
+        // the boost's date is saved under one region's format and read after the player changes it
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         Calculator calculator = Play.Start();
+        CultureInfo.CurrentCulture = new CultureInfo("en-US");
+        int exceptions = PlayerLoop.exceptions;
         calculator.bank = new Cry(1500);
         calculator.BuyItem(ItemInfo.findItem("item_amino_acid"), 100);
         Host.Wait(4);
@@ -23,9 +29,15 @@ public class BoostTests
         Assert.True(Play.Active("BoostGlow"));
         Assert.True(Play.Shows("00:29:"));
         Assert.InRange(Play.Earned(calculator, 2), 19.5, 20.5);
+        Assert.Equal(exceptions, PlayerLoop.exceptions);
 
+        // a closed panel's text is left alone
+        var message = Scenes.FindActive("ConfirmSecond").GetComponentInParent<UIDecisionPanel>().textMsg;
         Play.Click("ConfirmSecond");
-        Host.Wait(4);
+        message.text = "";
+        Host.Wait(1.5f);
+        Assert.Equal("", message.text);
+        Host.Wait(2.5f);
         Assert.Equal(270, PlayerPrefs.GetFloat("minBoost", 0));
         Play.Click("Confirm");
         Assert.True(Play.Active("CanvasBuyGems(Clone)"));
@@ -36,11 +48,12 @@ public class BoostTests
         Assert.Equal(510, PlayerPrefs.GetFloat("minBoost", 0));
         Assert.Equal(0, calculator.bank.c);
 
-        PlayerPrefs.SetString("EggDate", Convert.ToString(DateTime.Now.AddMinutes(-510)));
+        PlayerPrefs.SetString("EggDate", Convert.ToString(DateTime.Now.AddMinutes(-510), CultureInfo.InvariantCulture));
         Host.Wait(2);
         Assert.False(ADBoostButton.isBoosted);
         Assert.False(Play.Active("BoostGlow"));
         Assert.InRange(Play.Earned(calculator, 2), 9.5, 10.5);
+        CultureInfo.CurrentCulture = culture;
     }
 
     [Fact]

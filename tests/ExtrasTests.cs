@@ -79,24 +79,45 @@ public class ExtrasTests
         Assert.Null(Host.Type("FeedbackInput", text));
         Play.Click("BtnSendFeedback");
         Assert.False(Play.Active("FeedbackForm"));
+        Host.Wait(0.1f);
         Assert.True(Play.Shows("Feedback/FeedbackThanks: Thanks for the feedback."));
         Assert.Contains(Directory.GetFiles(Path.Combine(mail, "new")), f => File.ReadAllText(f).Contains(text));
 
         // a server that is not there: the panel gives the error
         string port = Environment.GetEnvironmentVariable("FEEDBACK_SMTP_PORT");
-        var closed = new TcpListener(IPAddress.Loopback, 0);
-        closed.Start();
-        Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)closed.LocalEndpoint).Port.ToString());
-        closed.Stop();
+        var form = Scenes.FindActive("Feedback").GetComponent<UIFeedbackForm>();
+        var server = new TcpListener(IPAddress.Loopback, 0);
+        server.Start();
+        Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)server.LocalEndpoint).Port.ToString());
         try
         {
-            Scenes.FindActive("Feedback").GetComponent<UIFeedbackForm>().SendEmail();
+            server.Stop();
+            PlayerLoop.QueueInput(form.SendEmail);
+            Host.Wait(0.1f);
+            Assert.True(Play.Shows("Feedback/FeedbackThanks: Connection refused"));
+
+            // a server that takes the connection and does not answer: the game goes on meanwhile
+            server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)server.LocalEndpoint).Port.ToString());
+            var clock = System.Diagnostics.Stopwatch.StartNew();
+            PlayerLoop.QueueInput(form.SendEmail);
+            Host.Frames(2);
+            Assert.InRange(clock.Elapsed.TotalSeconds, 0, 5);
+            Assert.Equal(1, PlayerLoop.pendingAsync);
+            while (!server.Pending() && clock.Elapsed.TotalSeconds < 5)
+            {
+                System.Threading.Thread.Sleep(10);
+            }
+            server.Stop();
+            Host.Wait(0.1f);
+            Assert.Equal(0, PlayerLoop.pendingAsync);
         }
         finally
         {
             Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", port);
         }
-        Assert.True(Play.Shows("Feedback/FeedbackThanks: Connection refused"));
+        Assert.True(Play.Shows("Feedback/FeedbackThanks: Connection reset"));
     }
 
     [Fact]
@@ -171,6 +192,11 @@ public class ExtrasTests
         var before = moving.Select(State).ToList();
         Host.Wait(2.5f);
         Assert.All(moving, (name, i) => Assert.NotEqual(before[i], State(name)));
+        // a tilted spinner turns about its own forward
+        Transform spinner = Scenes.FindActive("RotationMotion").transform;
+        spinner.rotation = Quaternion.Euler(90, 0, 0);
+        Vector3 forward = spinner.forward;
+        Assert.True(Turn(spinner) > 1 && Vector3.Dot(forward, spinner.forward) > 0.9999f);
         Assert.NotEqual(Color.white, Scenes.FindActive("BallTalk").GetComponent<SpriteRenderer>().color);
         Transform billboard = Scenes.FindActive("Billboard").transform;
         Assert.True(Vector3.Dot(billboard.forward, (Camera.main.transform.position - billboard.position).normalized) > 0.999f);
@@ -217,6 +243,38 @@ public class ExtrasTests
         Play.Click("BtnCloseFeedback");
         Assert.False(Play.Active("Feedback"));
         Assert.Equal(exceptions, PlayerLoop.exceptions);
+    }
+
+    [Fact]
+    public void TheMenuAnimationsSlideSidewaysAndTweensEndAtTheirOwnTargets()
+    {
+        Play.Start();
+        Transform logo = Scenes.FindActive("Logo").transform;
+        Vector3 at = logo.position;
+        SharedAnimations.AnimateFromLeftOfScreen(logo.gameObject);
+        Assert.Equal(new Vector3(at.x - Screen.width, at.y, at.z), logo.position);
+        Host.Wait(0.5f);
+        Assert.Equal(at, logo.position);
+        SharedAnimations.AnimateToLeftOfScreen(logo.gameObject);
+        Host.Wait(0.5f);
+        Assert.Equal(new Vector3(at.x - Screen.width, at.y, at.z), logo.position);
+
+        // two icons fly to the world at once, each to its own target
+        Resources.AddPrefab("BugSpritePrefab", () =>
+        {
+            var bug = new GameObject("Bug");
+            bug.AddComponent<SpriteRenderer>();
+            return bug;
+        });
+        Component icon = Scenes.FindActive("BtnPhoto").GetComponent<RectTransform>();
+        Transform[] targets = { Scenes.FindActive("SpinSphere").transform, Scenes.FindActive("Billboard").transform };
+        foreach (Transform target in targets)
+        {
+            SharedAnimations.TweenGameObject(new TweenSettings { startObject = icon, endObject = target, destroy = false });
+        }
+        Host.Wait(1.5f);
+        Vector3[] ends = GameObject.SceneObjects().Where(go => go.name == "Bug(Clone)").Select(go => go.transform.position).ToArray();
+        Assert.Equal(targets.Select(t => t.position), ends);
     }
 
     [Fact]

@@ -165,6 +165,8 @@ public class ViewTests
         Play.Click("TreeZoom");
         Assert.True(Play.Shows("Tree zoom: Off"));
         Text title = Scenes.FindActive("TestLocalization").GetComponent<Text>();
+        title.gameObject.SetActive(false);
+        title.gameObject.SetActive(true);
         title.text = "";
         Play.Click("Language");
         Assert.Equal("Evolution", title.text);

@@ -77,9 +77,20 @@ public class LeanTween : MonoBehaviour
         return Add(LTDescr.Kind.Call, null, null, Vector3.zero, delayTime).setOnComplete(callback);
     }
 
+    /// A delayed call that is dropped with its object.
+    public static LTDescr delayedCall(GameObject gameObject, float delayTime, Action callback)
+    {
+        return Add(LTDescr.Kind.Call, gameObject, gameObject, Vector3.zero, delayTime).setOnComplete(callback);
+    }
+
     public static LTDescr move(GameObject gameObject, Vector3 to, float time)
     {
         return Add(LTDescr.Kind.Move, gameObject, gameObject, to, time);
+    }
+
+    public static LTDescr moveX(GameObject gameObject, float to, float time)
+    {
+        return Add(LTDescr.Kind.MoveX, gameObject, gameObject, new Vector3(to, 0f), time);
     }
 
     public static LTDescr moveY(GameObject gameObject, float to, float time)
@@ -163,7 +174,7 @@ public class LTDescr
 {
     internal enum Kind
     {
-        Call, Move, MoveY, MoveLocalY, MoveYRect, Spline, RotateLocal, RotateZ, Scale, ScaleX, ScaleY, Size, Alpha, AlphaCanvas, Color, ColorRect
+        Call, Move, MoveX, MoveY, MoveLocalY, MoveYRect, Spline, RotateLocal, RotateZ, Scale, ScaleX, ScaleY, Size, Alpha, AlphaCanvas, Color, ColorRect
     }
 
     static int lastId;
@@ -236,7 +247,7 @@ public class LTDescr
 
     bool Dead
     {
-        get { return done || (kind != Kind.Call && target == null); }
+        get { return done || ((kind != Kind.Call || go is not null) && target == null); }
     }
 
     internal void Drop()
@@ -321,6 +332,7 @@ public class LTDescr
         switch (kind)
         {
             case Kind.Move: from = tr.position; break;
+            case Kind.MoveX: from.x = tr.position.x; break;
             case Kind.MoveY: from.x = tr.position.y; break;
             case Kind.MoveLocalY: from.x = tr.localPosition.y; break;
             case Kind.MoveYRect: from.x = ((RectTransform)tr).anchoredPosition.y; break;
@@ -361,6 +373,7 @@ public class LTDescr
         switch (kind)
         {
             case Kind.Move: tr.position = v; break;
+            case Kind.MoveX: p = tr.position; tr.position = new Vector3(v.x, p.y, p.z); value = v.x; break;
             case Kind.MoveY: p = tr.position; tr.position = new Vector3(p.x, v.x, p.z); value = v.x; break;
             case Kind.MoveLocalY: p = tr.localPosition; tr.localPosition = new Vector3(p.x, v.x, p.z); value = v.x; break;
             case Kind.MoveYRect: var rt = (RectTransform)tr; rt.anchoredPosition = new Vector2(rt.anchoredPosition.x, v.x); value = v.x; break;

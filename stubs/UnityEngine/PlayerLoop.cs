@@ -1,12 +1,15 @@
 // Stand-in for Unity's player loop (Unity engine, not available here). The host (example/) drives it:
 // it builds the scenes, runs frames and hands in the player's input. Messages go out in Unity's order:
 // Awake/OnEnable on activation, Start before the first update, FixedUpdate at a fixed step, Update,
-// invokes and coroutines, LateUpdate, OnPostRender to the scripts on each camera's object (nothing is
+// awaits that resumed (on this thread, as Unity's synchronization context runs them), invokes and
+// coroutines, LateUpdate, OnPostRender to the scripts on each camera's object (nothing is
 // drawn), end-of-frame coroutines, then the destroys of the frame.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Threading;
 
 namespace UnityEngine
 {
@@ -26,6 +29,35 @@ namespace UnityEngine
         static string pendingScene;
         internal static bool loadingScene;
         static float fixedAccumulator;
+        static readonly MainThreadContext mainThread = new MainThreadContext();
+
+        /// Scripts' async methods still running (a mail being sent); the host waits for them in real time.
+        public static int pendingAsync
+        {
+            get { return mainThread.pending; }
+        }
+
+        /// An await in a frame resumes on the frame's thread in a later frame.
+        class MainThreadContext : SynchronizationContext
+        {
+            internal readonly ConcurrentQueue<(SendOrPostCallback work, object state)> posted = new ConcurrentQueue<(SendOrPostCallback, object)>();
+            internal int pending;
+
+            public override void Post(SendOrPostCallback work, object state)
+            {
+                posted.Enqueue((work, state));
+            }
+
+            public override void OperationStarted()
+            {
+                Interlocked.Increment(ref pending);
+            }
+
+            public override void OperationCompleted()
+            {
+                Interlocked.Decrement(ref pending);
+            }
+        }
 
         internal class Timer
         {
@@ -79,6 +111,20 @@ namespace UnityEngine
         /// Runs one frame of dt seconds of real time.
         public static void Frame(float dt)
         {
+            SynchronizationContext previous = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(mainThread);
+            try
+            {
+                RunFrame(dt);
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(previous);
+            }
+        }
+
+        static void RunFrame(float dt)
+        {
             Time.Advance(dt);
             if (pendingScene != null)
             {
@@ -95,6 +141,10 @@ namespace UnityEngine
             }
             FixedSteps();
             Each("Update");
+            while (mainThread.posted.TryDequeue(out var resumed))
+            {
+                Guard(() => resumed.work(resumed.state));
+            }
             RunTimers();
             StepCoroutines(false);
             Each("LateUpdate");

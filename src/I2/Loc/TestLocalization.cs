@@ -9,10 +9,8 @@ namespace I2.Loc
         Text testLocal;
     	void Start ()
         {
-            // Shows the "Title" translation at start and again on every OnLanguageChange event.
-            CustomEvents.StartListening("OnLanguageChange", RunLocalizer);
-
-
+            // Shows the "Title" translation at start and again on every OnLanguageChange event while
+            // enabled.
             // Requires a Text on the same object; it must be fetched before RunLocalizer writes to
             // it.
             testLocal = GetComponent<Text>();
@@ -23,6 +21,11 @@ namespace I2.Loc
         public void RunLocalizer()
         {
             testLocal.text = LocalizationManager.GetTranslation("Title");
+        }
+
+        private void OnEnable()
+        {
+            CustomEvents.StartListening("OnLanguageChange", RunLocalizer);
         }
 
         private void OnDisable()
