@@ -40,7 +40,7 @@ public static class Host
         while (PlayerLoop.pendingAsync > 0 && clock.Elapsed.TotalSeconds < 30 && !PlayerLoop.quitRequested)
         {
             Thread.Sleep(10);
-            PlayerLoop.Frame(FrameTime);
+            Frames(1);
         }
     }
 

@@ -372,6 +372,5 @@ public class SharedAnimations : MonoBehaviour
         return LeanTween.moveY(rt, val, duration).setLoopPingPong(-1).setIgnoreTimeScale(true).id;
     }
 
-    static LTDescr tween = null;
     private static bool isFrozen = false;
 }

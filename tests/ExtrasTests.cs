@@ -86,9 +86,14 @@ public class ExtrasTests
         // a server that is not there: the panel gives the error
         string port = Environment.GetEnvironmentVariable("FEEDBACK_SMTP_PORT");
         var form = Scenes.FindActive("Feedback").GetComponent<UIFeedbackForm>();
-        var server = new TcpListener(IPAddress.Loopback, 0);
-        server.Start();
-        Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)server.LocalEndpoint).Port.ToString());
+        TcpListener Listen()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+            return listener;
+        }
+        var server = Listen();
         try
         {
             server.Stop();
@@ -97,9 +102,7 @@ public class ExtrasTests
             Assert.True(Play.Shows("Feedback/FeedbackThanks: Connection refused"));
 
             // a server that takes the connection and does not answer: the game goes on meanwhile
-            server = new TcpListener(IPAddress.Loopback, 0);
-            server.Start();
-            Environment.SetEnvironmentVariable("FEEDBACK_SMTP_PORT", ((IPEndPoint)server.LocalEndpoint).Port.ToString());
+            server = Listen();
             var clock = System.Diagnostics.Stopwatch.StartNew();
             PlayerLoop.QueueInput(form.SendEmail);
             Host.Frames(2);
