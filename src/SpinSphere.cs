@@ -69,8 +69,7 @@ public class SpinSphere : MonoBehaviour
                 dragging = false;
             }
             // With lerpSpeed 1 at 60 fps, speed loses about 1.7% per frame.
-            float d = (float)(Time.deltaTime * lerpSpeed);
-            speed = Vector3.Lerp(speed, Vector3.zero, d);
+            speed = Vector3.Lerp(speed, Vector3.zero, (float)(Time.deltaTime * lerpSpeed));
      
         }
 

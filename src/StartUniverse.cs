@@ -17,26 +17,26 @@ public class StartUniverse : MonoBehaviour, IPointerClickHandler
         view = UIToolTip.ShowDecision(titleText + msgText,
                                     "sprites/ach/ach_reboot",
                                     LocalizationManager.GetTranslation("w_no"),
-                                    "#999999",
+                                    Constants.COLOR_BTN_DISMISS,
                                     LocalizationManager.GetTranslation("w_yes"),
-                                    "#36b5d0",
+                                    Constants.COLOR_BTN_GOOD,
                                     null,
                                     null
                                     );
         view.SetCleanStyle();
         
         // The handler is removed after a confirm, or when this component is disabled.
-        view.onConfirm += BtnDeleteSave;
+        view.onConfirm += ConfirmReboot;
 
     }
 
-    private void BtnDeleteSave()
+    private void ConfirmReboot()
     {
         view.ClosePanel();
 
         GameController.instance.RebootUniverse();
 
-        view.onConfirm -= BtnDeleteSave;
+        view.onConfirm -= ConfirmReboot;
     }
 
     public void OnDisable()
@@ -45,7 +45,7 @@ public class StartUniverse : MonoBehaviour, IPointerClickHandler
         // as false.
         if (view)
         {
-            view.onConfirm -= BtnDeleteSave;
+            view.onConfirm -= ConfirmReboot;
         }
     }
 }

@@ -48,7 +48,7 @@ public class TakeScreenShot : MonoBehaviour
             byte[] bytes = tex.EncodeToPNG();
 
             // save to the project folder
-            string path = Application.dataPath + "/../Screenshots/screenshot_" + ssn.ToString() + "_" + UnityEngine.Random.Range(0, 1024).ToString() + ".png";
+            string path = Application.dataPath + "/../Screenshots/screenshot_" + ssn + "_" + UnityEngine.Random.Range(0, 1024).ToString() + ".png";
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
             System.IO.File.WriteAllBytes(path, bytes);
             if (m_Display == null)

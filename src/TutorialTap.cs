@@ -5,7 +5,7 @@ public class TutorialTap : MonoBehaviour
     public GameObject holder;
     public GameObject glow;
     /// <summary>
-    /// Starts at -5, so the tap hint can appear no sooner than about 10 seconds after start.
+    /// Starts at -5, so the first wait for the tap hint is about 10 seconds unless the balance grows first.
     /// </summary>
     private float timer = -5;
     private float timerGlow = 0;

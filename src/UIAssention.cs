@@ -31,17 +31,15 @@ public class UIAssention : MonoBehaviour, IPointerClickHandler
     int curLvl;
     private void UpdateView()
     {
-        float a = 0;
-        double evoToday = Calculator.statTotal;
+        float fill = 0;
         curLvl = PerfectSingleton<Calculator>.instance.HowMuchPrestige();
         double prestiageCurrent = PerfectSingleton<Calculator>.instance.costNextPrestige(curLvl - 1);
         double prestiageNextPrestiage = PerfectSingleton<Calculator>.instance.costNextPrestige(curLvl);
         double prestiageEvoToGain = PerfectSingleton<Calculator>.instance.HowMuchTillNext(curLvl);
         double range = prestiageNextPrestiage - prestiageCurrent;
         double progress = prestiageEvoToGain / range;
-        a = ((float)progress - 1) * -1;
-        double cur = curLvl;
-        float dif = Mathf.Abs((float)(Calculator.prestige - cur));
+        fill = ((float)progress - 1) * -1;
+        float dif = Mathf.Abs((float)(Calculator.prestige - curLvl));
         prestiageEarnThisRound = (int)dif;
         if (dif > 0)
         {
@@ -52,7 +50,7 @@ public class UIAssention : MonoBehaviour, IPointerClickHandler
             txtDisplay.text = string.Empty;
 
         }
-        bar.fillAmount = a;
+        bar.fillAmount = fill;
     }
 
 

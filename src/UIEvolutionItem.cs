@@ -5,7 +5,7 @@ using UnityEngine;
 //--A row of the store: a life form, tech or research with its owned count, its price for the purchase order and its income; a press buys it-->
 public class UIEvolutionItem : MonoBehaviour
 {
-    const float REFRESH_TIME = 0.5f;    // seconds between refreshes while shown: the bank changes every second
+    const float REFRESH_TIME = 0.5f;    // seconds between refreshes while shown
 
     public bool hideIfOwned;            // research is sold once: the row goes once it is owned
     public string itemType;             // the item of a row placed in the scene

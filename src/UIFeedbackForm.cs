@@ -51,7 +51,7 @@ public class UIFeedbackForm : MonoBehaviour, IPointerClickHandler
 
             // Port 587 with EnableSsl upgrades the connection via STARTTLS.
             SmtpServer.Port = int.Parse(Environment.GetEnvironmentVariable("FEEDBACK_SMTP_PORT") ?? "587");
-            SmtpServer.Credentials = new NetworkCredential("feedback-sender@mail.example", "<SMTP_PASSWORD>") as ICredentialsByHost;
+            SmtpServer.Credentials = new NetworkCredential("feedback-sender@mail.example", "<SMTP_PASSWORD>");
             SmtpServer.EnableSsl = true;
             await SmtpServer.SendMailAsync(mail);
 

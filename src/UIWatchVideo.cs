@@ -21,7 +21,7 @@ public class UIWatchVideo : MonoBehaviour
     private float minTillNextGift;
     private const float minValueForEachBuy = 240;
     private float timer;
-    private float intMinBoost;
+    private float boostMinutes;
     private TimeSpan difference;
 
     private Color blackish = new Color(0, 0, 0, 0.5f);
@@ -42,27 +42,27 @@ public class UIWatchVideo : MonoBehaviour
 
     public void CloseMiniGame(float boostTime = 0)
     {
-        float tmp;
+        float minutesToAdd;
         if(boostTime > 0)
         {
-            tmp = boostTime;
+            minutesToAdd = boostTime;
         }
         else
         {
-            tmp = minValueForEachBuy;
+            minutesToAdd = minValueForEachBuy;
         }
 
         if (dayCheck())
         {
             // Check if timer has ran out since last tap
             resetRewardTimer();
-            minTillNextGift = tmp;
+            minTillNextGift = minutesToAdd;
             PlayerPrefs.SetFloat("minBoost", minTillNextGift);
         }
         else
         {
             // Add to time already this player waited
-            minTillNextGift += tmp;
+            minTillNextGift += minutesToAdd;
             PlayerPrefs.SetFloat("minBoost", minTillNextGift);
         }
 
@@ -120,12 +120,11 @@ public class UIWatchVideo : MonoBehaviour
             // Show Boost
             float prefBoost = PlayerPrefs.GetFloat("minBoost", 0);
             float total = prefBoost - timeSenceLastDate();
-            String seconds = Mathf.Floor(total % 60).ToString("00");
-            String millisecs = Mathf.Floor((total * 60) % 60).ToString("00");
-            int minutesLeft = (int)(total / 60);
-            String minutes = (minutesLeft).ToString("00");
+            String minutes = Mathf.Floor(total % 60).ToString("00");
+            String seconds = Mathf.Floor((total * 60) % 60).ToString("00");
+            String hours = ((int)(total / 60)).ToString("00");
             
-            txtTime.text = minutes + ":" + seconds + ":" + millisecs;
+            txtTime.text = hours + ":" + minutes + ":" + seconds;
         }
     }
 
@@ -143,7 +142,7 @@ public class UIWatchVideo : MonoBehaviour
     private bool dayCheck()
     {
         String prefDate = PlayerPrefs.GetString("EggDate", "NO_VALUE");
-        intMinBoost = PlayerPrefs.GetFloat("minBoost", 0);
+        boostMinutes = PlayerPrefs.GetFloat("minBoost", 0);
         if (prefDate == "NO_VALUE")
         {
             PlayerPrefs.SetString("EggDate", Convert.ToString(System.DateTime.Now, CultureInfo.InvariantCulture));
@@ -155,7 +154,7 @@ public class UIWatchVideo : MonoBehaviour
         DateTime currentDate = System.DateTime.Now;
         difference = currentDate.Subtract(oldDate);
 
-        if (difference.TotalMinutes >= intMinBoost)
+        if (difference.TotalMinutes >= boostMinutes)
         {
             return true;
         }
@@ -166,7 +165,7 @@ public class UIWatchVideo : MonoBehaviour
 
     public void SaveHowMuchBoostedLeft()
     {
-        float newTime = intMinBoost - (float)difference.TotalMinutes;
+        float newTime = boostMinutes - (float)difference.TotalMinutes;
         if (newTime > 0)
         {
         }
