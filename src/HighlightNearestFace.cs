@@ -38,7 +38,7 @@ public class HighlightNearestFace : MonoBehaviour {
         float theta = Time.time * speed;
         // The +1 offset samples different noise for x and z so the path is not diagonal. Height
         // stays at 2.
-        Vector3 pos = new Vector3(Mathf.PerlinNoise(theta, theta) * travel, 2, Mathf.PerlinNoise(theta + 1L, theta + 1L) * travel);
+        Vector3 pos = new Vector3(Mathf.PerlinNoise(theta, theta) * travel, 2, Mathf.PerlinNoise(theta + 1f, theta + 1f) * travel);
         this.transform.position = pos;
 
         if(target == null) {
@@ -51,7 +51,7 @@ public class HighlightNearestFace : MonoBehaviour {
 
         if(nearest != null) {
             // The previous face is reset to white before a new nearest face is chosen.
-            target.SetFaceColor(nearest, Color.white); // change the old one if there is a new nearest face
+            target.SetFaceColor(nearest, Color.white);
         }
 
         int len = target.faces.Length;
@@ -85,7 +85,7 @@ public class HighlightNearestFace : MonoBehaviour {
             avg.z += v[i].z;
         }
 
-        float totl = (float)face.distinctIndices.Length;
+        float totl = face.distinctIndices.Length;
         avg.x /= totl;
         avg.y /= totl;
         avg.z /= totl;

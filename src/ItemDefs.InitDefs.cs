@@ -6,7 +6,7 @@ public partial class ItemDefs : MonoBehaviour
     {
 		ITEM_STORE_AD_DOUBLE = new ItemInfo (ItemDefs.STORE_AD_DOUBLE, new Req[]{ }, 0, new Cry (0, 0.0, 2, 0.0), ItemDefs.CRY, "", "");
 		ITEM_STORE_AD_SINGLE = new ItemInfo (ItemDefs.STORE_AD_SINGLE, new Req[]{ }, 0, new Cry (0, 0.0, 1, 0.0), ItemDefs.CRY, "", "");
-		ItemInfo[] arr = new ItemInfo[]
+		defs = new ItemInfo[]
         {
             new ItemInfo(ItemDefs.ITEM_AMINO_ACID, new Req[] { 
                     new Req(ItemDefs.ITEM_PRIMORDIAL_SOUP, 0, ItemInfo.ConnectionType.NORM) }, 0, BASECOST_1, 0.1d, "Amino Acid", "Atoms and molecules bond together to create these raw materials of life.", 0, ItemInfo.CategoryType.UPGRADE,"Generates "),
@@ -1192,6 +1192,5 @@ public partial class ItemDefs : MonoBehaviour
             new ItemInfo(ItemDefs.EFFECT_GAME_SPEED, new Req[]{}, 0, 0, 0.0, "Simulation Speed", "" , 0 , ItemInfo.CategoryType.NONE),
             new ItemInfo(ItemDefs.EFFECT_IDLE, new Req[]{}, 0, 0, 0.0, "Background Idle Capacity", "" , 0 , ItemInfo.CategoryType.NONE)
 		};
-		defs = arr;
     }
 }

@@ -11,7 +11,7 @@ public class SharedAnimations : MonoBehaviour
     private static GameObject spritePrefab = null;
     private static GameObject imagePrefab = null;
 
-    private static GameObject obj = null;
+    private static GameObject copy = null;
     private static RectTransform canvasRT = null;
     static Vector3[] pts;
 
@@ -97,9 +97,9 @@ public class SharedAnimations : MonoBehaviour
             imagePrefab = Resources.Load("BugPrefab") as GameObject;
         }
 
-        obj = GameObject.Instantiate(imagePrefab, imagePrefab.transform.position, imagePrefab.transform.rotation);
-        obj.GetComponent<UnityEngine.UI.Image>().sprite = settings.startObject.GetComponent<SpriteRenderer>().sprite;
-        RectTransform tempRT = obj.GetComponent<RectTransform>();
+        copy = GameObject.Instantiate(imagePrefab, imagePrefab.transform.position, imagePrefab.transform.rotation);
+        copy.GetComponent<UnityEngine.UI.Image>().sprite = settings.startObject.GetComponent<SpriteRenderer>().sprite;
+        RectTransform tempRT = copy.GetComponent<RectTransform>();
 
         canvasRT = GetTopmostCanvas(settings.endObject.GetComponent<RectTransform>());
         tempRT.parent = canvasRT;
@@ -160,9 +160,9 @@ public class SharedAnimations : MonoBehaviour
             spritePrefab = Resources.Load("BugSpritePrefab") as GameObject;
         }
 
-        obj = GameObject.Instantiate(spritePrefab, spritePrefab.transform.position, spritePrefab.transform.rotation);
-        obj.GetComponent<SpriteRenderer>().sprite = settings.startObject.GetComponent<UnityEngine.UI.Image>().sprite;
-        SpriteRenderer tempSR = obj.GetComponent<SpriteRenderer>();
+        copy = GameObject.Instantiate(spritePrefab, spritePrefab.transform.position, spritePrefab.transform.rotation);
+        copy.GetComponent<SpriteRenderer>().sprite = settings.startObject.GetComponent<UnityEngine.UI.Image>().sprite;
+        SpriteRenderer tempSR = copy.GetComponent<SpriteRenderer>();
         tempSR.transform.localScale = Vector3.one * settings.scale;
         tempSR.transform.position = GetCanvasToWorldPoint(settings.startObject.GetComponent<RectTransform>());
 
@@ -241,9 +241,8 @@ public class SharedAnimations : MonoBehaviour
     public static Vector2 GetWorldToCanvasPoint(Vector3 worldPos, RectTransform canvasRT)
     {
         Vector2 ViewportPosition = Camera.main.WorldToViewportPoint(worldPos);
-        Vector2 WorldObject_ScreenPosition=new Vector2((ViewportPosition.x*canvasRT.sizeDelta.x)-(canvasRT.sizeDelta.x*0.5f),
+        return new Vector2((ViewportPosition.x*canvasRT.sizeDelta.x)-(canvasRT.sizeDelta.x*0.5f),
        (ViewportPosition.y*canvasRT.sizeDelta.y)-(canvasRT.sizeDelta.y*0.5f)); 
-        return WorldObject_ScreenPosition;
     }
 
     /// <summary>

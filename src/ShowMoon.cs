@@ -8,15 +8,15 @@ public class ShowMoon : MonoBehaviour
     /// </summary>
     void Start()
     {
-        var check = Achievement.findAchievement("achievement_moon");
-        if (check.isAchievementUnlocked())
+        var moonAchievement = Achievement.findAchievement("achievement_moon");
+        if (moonAchievement.isAchievementUnlocked())
         {
             gameObject.SetActive(true);
         }
         else
         {
             gameObject.SetActive(false);
-            check.OnAchievementComplete += OnComplete;
+            moonAchievement.OnAchievementComplete += OnComplete;
         }
     }
 

@@ -57,12 +57,10 @@ public class SpawnOnPlanet : MonoBehaviour {
 
         for(int i = 0; i < groundSpawnPoints.transform.childCount; i++ ) {
             groundPnts[i] = groundSpawnPoints.transform.GetChild(i).gameObject.transform;
-            MeshRenderer dummyObject = groundPnts[i].GetComponent<MeshRenderer>();
             // Markers are only needed for their positions. Their meshes are removed at once so
             // they never render.
-            DestroyImmediate(dummyObject);
-            MeshFilter mf = groundPnts[i].GetComponent<MeshFilter>();
-            DestroyImmediate(mf);
+            DestroyImmediate(groundPnts[i].GetComponent<MeshRenderer>());
+            DestroyImmediate(groundPnts[i].GetComponent<MeshFilter>());
         }
     }
 
@@ -75,8 +73,7 @@ public class SpawnOnPlanet : MonoBehaviour {
         // Rebuilds every owned item of this view, e.g. after a reset. It runs one second after
         // Awake.
         foreach(var item in ItemInfo.items) {
-            CameraView v = WhatViewIsThisItemIn(item.Value);
-            if(v == view) {
+            if(WhatViewIsThisItemIn(item.Value) == view) {
                 // spawn all destroyed on init
                 SpawnLife(item.Value, true);
             }
@@ -167,12 +164,9 @@ public class SpawnOnPlanet : MonoBehaviour {
         // Radius is planet x scale / 5.7 plus half the character height, so the sprite rests on
         // the surface. Scale 57 and height 2 give 10 + 1 = 11 units from the centre.
         Vector3 pos = UnityEngine.Random.onUnitSphere * (planet.transform.localScale.x / 5.7f + character.transform.localScale.y * 0.5f) + planet.transform.position;
-        Quaternion rot = Quaternion.identity;
-
-        GameObject life = Instantiate(character, pos, rot);
+        GameObject life = Instantiate(character, pos, Quaternion.identity);
         life.transform.parent = planet.transform;
-        SpriteRenderer sprr = life.GetComponent<SpriteRenderer>();
-        sprr.sprite = item.icon;
+        life.GetComponent<SpriteRenderer>().sprite = item.icon;
         life.transform.LookAt(planet.transform);
         // LookAt points forward at the centre. The -90° tilt then stands the sprite upright on the
         // surface.
@@ -223,7 +217,7 @@ public class SpawnOnPlanet : MonoBehaviour {
             if(buildingBaseInfo != null) {
                 // The factory already owned more than one, so the life form was shown before.
                 // Spawn it without the camera sequence.
-                if(buildingBaseInfo.owned > 1 && true) {
+                if(buildingBaseInfo.owned > 1) {
                     SpawnLife(item);
                     return;
                 }
