@@ -25,14 +25,14 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
 
     void IPointerClickHandler.OnPointerClick(PointerEventData eventData)
     {
-        bool boost = PlayerPrefsUtil.readBoolPref(kFreeBoost, false);
-        if (!boost)
+        bool freeBoostUsed = PlayerPrefsUtil.readBoolPref(kFreeBoost, false);
+        if (!freeBoostUsed)
         {
             string txtMsg1 = "<size=160%><b>" + LocalizationManager.GetTranslation("w_boost_msg1") + "</size></b>\n";
             string txtMsg2 = "<size=110%>" + LocalizationManager.GetTranslation("w_boost_msg2") + "\n<color=green><size=120%> <b>" + LocalizationManager.GetTranslation("w_boost_msg3") + "</b></color></size></align>\n\n";
 
             view = UIToolTip.ShowOffer(txtMsg1 + txtMsg2, "sprites/boost_25366-200_green",
-                LocalizationManager.GetTranslation("w_boost"), "#36b5d0",
+                LocalizationManager.GetTranslation("w_boost"), Constants.COLOR_BTN_GOOD,
                 null, null,
                 null, null,
                  UIEvoAdButton.ADTYPE.REWARD);
@@ -49,31 +49,28 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
         else
         {
             string txtMsg1 = "<b><size=160%>" + LocalizationManager.GetTranslation("w_boost_title1") + "</b></size>\n";
-            string tempText2 = string.Empty;
             string txtMsg2 = "<size=110%>" + LocalizationManager.GetTranslation("w_boost_msg2") + "\n<color=green><size=120%> <b>" + LocalizationManager.GetTranslation("w_boost_msg4") + "</b></color></size></b></align>\n\n";
 
-            view = UIToolTip.ShowOffer((txtMsg1 + tempText2 + txtMsg2), "sprites/boost_25366-200_green",
-                LocalizationManager.GetTranslation("w_close"), "#999999",
-                LocalizationManager.GetTranslation("w_boost_for") + " <sprite=4> x 2", "#9900cc",
-                LocalizationManager.GetTranslation("w_boost") + " " + LocalizationManager.GetTranslation("w_for_free"), "#3fc21e",
+            view = UIToolTip.ShowOffer((txtMsg1 + txtMsg2), "sprites/boost_25366-200_green",
+                LocalizationManager.GetTranslation("w_close"), Constants.COLOR_BTN_DISMISS,
+                LocalizationManager.GetTranslation("w_boost_for") + " <sprite=4> x 2", Constants.COLOR_BTN_PRIMIUM,
+                LocalizationManager.GetTranslation("w_boost") + " " + LocalizationManager.GetTranslation("w_for_free"), Constants.COLOR_BTN_AD,
                 UIEvoAdButton.ADTYPE.REWARD);
             view.onConfirm += BtnPayPremium;
-            view.onConfirmSecond += BtnDeleteSave;
+            view.onConfirmSecond += BtnWatchAd;
         }
     }
 
     private void ShowActiveBoost()
     {
-        string text2 = BoostText();
-
-        view = UIToolTip.ShowOffer(text2, "sprites/boost_25366-200_green",
-             LocalizationManager.GetTranslation("w_close"), "#999999",
-             LocalizationManager.GetTranslation("w_boost_more") + " <sprite=4> x 2", "#9900cc",
-             LocalizationManager.GetTranslation("w_watch_more"), "#3fc21e",
+        view = UIToolTip.ShowOffer(BoostText(), "sprites/boost_25366-200_green",
+             LocalizationManager.GetTranslation("w_close"), Constants.COLOR_BTN_DISMISS,
+             LocalizationManager.GetTranslation("w_boost_more") + " <sprite=4> x 2", Constants.COLOR_BTN_PRIMIUM,
+             LocalizationManager.GetTranslation("w_watch_more"), Constants.COLOR_BTN_AD,
              UIEvoAdButton.ADTYPE.REWARD);
 
         view.onConfirm += BtnPayPremium;
-        view.onConfirmSecond += BtnDeleteSave;
+        view.onConfirmSecond += BtnWatchAd;
 
         UIDecisionPanel dp = view.GetComponent<UIDecisionPanel>();
         if (dp)
@@ -96,8 +93,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
         string text2 = "<size=130%><color=yellow>" + watchVideo.txtTime.text + " " + LocalizationManager.GetTranslation("w_remaining") + "</color></size>\n\n";
         string text3 = "<size=120%><color=green>" + LocalizationManager.GetTranslation("w_watchad1") + " </color>" + LocalizationManager.GetTranslation("w_watchad2");
 
-        string description = text1 + text2 + text3;
-        return description;
+        return text1 + text2 + text3;
     }
 
     public struct Quote
@@ -115,7 +111,6 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
     public static string GetRandomPromoQuote()
     {
 
-        string description;
         int rand;
 
         Quote[] quotes = {
@@ -144,16 +139,15 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
         };
 
         rand = Random.Range(0, quotes.Length);
-        description = "<i>" + quotes[rand].quote + "</i>\n" + "- " + quotes[rand].name;
-        return description;
+        return "<i>" + quotes[rand].quote + "</i>\n" + "- " + quotes[rand].name;
     }
 
     /// <summary>
     /// !! WATCH MOVE BUTTTON LOGIC 
     /// </summary>
-    private void BtnDeleteSave()
+    private void BtnWatchAd()
     {
-        view.onConfirmSecond -= BtnDeleteSave;
+        view.onConfirmSecond -= BtnWatchAd;
 
         Singleton<ADController>.instance.OnRewardAdComplete += RewardSucess;
         Singleton<ADController>.instance.OnRewardAdExit += RewardFail;
@@ -215,7 +209,7 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
     {
         if(view)
         {
-            view.onConfirmSecond -= BtnDeleteSave;
+            view.onConfirmSecond -= BtnWatchAd;
         }
     }
 
@@ -225,8 +219,8 @@ public class ADBoostButton : MonoBehaviour, IPointerClickHandler
         Constants.BOOST_PRODUCTION = 0;
         if (!watchVideo.timeOut)
         {
-            // boost of +50% earnings on toppings
-            // BalanceAndUI will pick this up and apply it
+            // adds 0.5 to the base production of 0.5, doubling it
+            // Calculator.CalculateBoost picks this up and applies it
             Constants.BOOST_PRODUCTION += 0.5f;
 
             if (!isBoosted)

@@ -15,7 +15,7 @@ public class AchievementSystem
     //--Initialize all achievements-->
     public static void InitAchievementDefs()
     {
-        Achievement[] objs = {
+        defs = new Achievement[] {
             new Achievement_First_Life("achievement_first_life"),
             new Achievement_building_blocks_of_life("achievement_building_blocks_of_life"),
             new Achievement_road_to_humen("achievement_road_to_humen"),
@@ -226,8 +226,6 @@ public class AchievementSystem
             new Ach_open_mars(),
             new Ach_ter_comp(),
         };
-        
-        defs = objs;
     }
 
     //--During debug its possible that achievements overides previous callbacks, this script remove all callback to a specific achievement complete-->
@@ -301,7 +299,7 @@ public class AchievementSystem
     {
         LeanTween.delayedCall(1f, () => 
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_primordial_soup", true, 0, true, false, null, null) + "\n", LocalizationManager.GetTranslation("w_ok", true, 0, true, false, null, null), "sprites/ach/ach_soup");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_primordial_soup") + "\n", LocalizationManager.GetTranslation("w_ok"), "sprites/ach/ach_soup");
 
         }
         );
@@ -310,7 +308,7 @@ public class AchievementSystem
 
     private void complete_achievement_first_money()
     {
-        UIToolTip.ShowMessage("<size=110%><b>" + LocalizationManager.GetTranslation("ach_collect_entropy", true, 0, true, false, null, null) + "(<sprite=0>)</b>\n\n" + LocalizationManager.GetTranslation("ach_use_entropy", true, 0, true, false, null, null) + "\n\n</size>", LocalizationManager.GetTranslation("w_ok", true, 0, true, false, null, null), "sprites/entorpy");
+        UIToolTip.ShowMessage("<size=110%><b>" + LocalizationManager.GetTranslation("ach_collect_entropy") + "(<sprite=0>)</b>\n\n" + LocalizationManager.GetTranslation("ach_use_entropy") + "\n\n</size>", LocalizationManager.GetTranslation("w_ok"), "sprites/entorpy");
     }
 
     private void complete_achievement_building_blocks_of_life()
@@ -318,7 +316,7 @@ public class AchievementSystem
 
         LeanTween.delayedCall(0.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_amino", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_acid");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_amino"), TextDef.W_OK, "sprites/ach/ach_acid");
 
         }
         );
@@ -327,13 +325,13 @@ public class AchievementSystem
 
     private void complete_achievement_road_to_humen()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_monkey", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_monkey");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_monkey"), TextDef.W_OK, "sprites/ach/ach_monkey");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_WELCOME);
     }
 
     private void complete_achievement_on_dry_land()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_tetrapod", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_reptial");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_tetrapod"), TextDef.W_OK, "sprites/ach/ach_reptial");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_CONAN);
     }
 
@@ -346,19 +344,19 @@ public class AchievementSystem
 
     private void complete_achievement_first_human()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_human", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_mind");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_human"), TextDef.W_OK, "sprites/ach/ach_mind");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_VOX);
     }
 
     private void complete_achievement_leave_ocean_floor()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_jelly", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_jelly");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_jelly"), TextDef.W_OK, "sprites/ach/ach_jelly");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_achievement_first_tech()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_tech", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_rock");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_tech"), TextDef.W_OK, "sprites/ach/ach_rock");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_CLEVER);
     }
 
@@ -369,61 +367,61 @@ public class AchievementSystem
 
     private void complete_achievement_moon()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_moon", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_moon");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_moon"), TextDef.W_OK, "sprites/ach/ach_moon");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_CONAN);
     }
 
     private void complete_ach_writing()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_writing", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_writing");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_writing"), TextDef.W_OK, "sprites/ach/ach_writing");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_atom_bomb()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_bomb", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_bomb");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_bomb"), TextDef.W_OK, "sprites/ach/ach_bomb");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_speech()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_speah", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_speech");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_speah"), TextDef.W_OK, "sprites/ach/ach_speech");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_coins()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_coin", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_coin");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_coin"), TextDef.W_OK, "sprites/ach/ach_coin");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_iron_age()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_iron_age", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_iron");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_iron_age"), TextDef.W_OK, "sprites/ach/ach_iron");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_science()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_science", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_sci");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_science"), TextDef.W_OK, "sprites/ach/ach_sci");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_steam_engine()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_steam", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_steam");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_steam"), TextDef.W_OK, "sprites/ach/ach_steam");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_mass_prod()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_mass", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_mass");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_mass"), TextDef.W_OK, "sprites/ach/ach_mass");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
     private void complete_ach_farming()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_farm", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_farm");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_farm"), TextDef.W_OK, "sprites/ach/ach_farm");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_FANFAIR);
     }
 
@@ -439,7 +437,7 @@ public class AchievementSystem
         LeanTween.delayedCall(3f, () =>
         {
             dp = UIToolTip.ShowDecision(TextDef.PRESTIGE_1, "sprites/ach/ach_reboot",
-                "uh...", "#999999", null, null, null, null);
+                "uh...", Constants.COLOR_BTN_DISMISS, null, null, null, null);
             dp.OnDismiss += msgPrestige1_part1;
             dp.SetCleanStyle();
         });
@@ -455,7 +453,7 @@ public class AchievementSystem
 
             dp = UIToolTip.ShowDecision(TextDef.PRESTIGE_1_MSG2,
                 "sprites/ach/ach_reboot",
-                "继续...", "#999999", null, null, null, null);
+                "继续...", Constants.COLOR_BTN_DISMISS, null, null, null, null);
             dp.OnDismiss += msgPrestige1_part2;
             dp.SetCleanStyle();
         }
@@ -470,7 +468,7 @@ public class AchievementSystem
 
             dp = UIToolTip.ShowDecision(TextDef.PRESTIGE_1_MSG3,
                 "sprites/ach/ach_reboot",
-                TextDef.W_OK, "#999999", null, null, null, null);
+                TextDef.W_OK, Constants.COLOR_BTN_DISMISS, null, null, null, null);
             dp.OnDismiss += msgPrestige1_part3;
             dp.SetCleanStyle();
         }
@@ -492,7 +490,7 @@ public class AchievementSystem
     {
         LeanTween.delayedCall(0.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sponge", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_sponge");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sponge"), TextDef.W_OK, "sprites/ach/ach_sponge");
 
         }
         );
@@ -503,7 +501,7 @@ public class AchievementSystem
     {
         LeanTween.delayedCall(10f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_you_created", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_life");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_you_created"), TextDef.W_OK, "sprites/ach/ach_life");
 
         }
         );
@@ -513,7 +511,7 @@ public class AchievementSystem
     {
         LeanTween.delayedCall(2f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_saving", true, 0, true, false, null, null), TextDef.W_OK, "sprites/save-icon-silhouette");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_saving"), TextDef.W_OK, "sprites/save-icon-silhouette");
 
         }
         );
@@ -530,7 +528,7 @@ public class AchievementSystem
     {
         LeanTween.delayedCall(0.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_photo", true, 0, true, false, null, null) + "\n\n", TextDef.W_OK, "sprites/photo");
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("tut_photo") + "\n\n", TextDef.W_OK, "sprites/photo");
         }
         );
     }
@@ -541,7 +539,7 @@ public class AchievementSystem
 
     private void complete_achievement_thinking()
     {
-        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_idea", true, 0, true, false, null, null), TextDef.W_OK, "sprites/ach/ach_light");
+        UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_first_idea"), TextDef.W_OK, "sprites/ach/ach_light");
         AudioController.getSingleton().PlayBGInterlude(SoundClipId.MUS_CONAN);
     }
 
@@ -559,7 +557,7 @@ public class AchievementSystem
 
         LeanTween.delayedCall(1.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_ai", true, 0, true, false, null, null), TextDef.W_OK, null);
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_ai"), TextDef.W_OK, null);
         }
         );
     }
@@ -570,7 +568,7 @@ public class AchievementSystem
         GameController.instance.MinorEvent();
         LeanTween.delayedCall(1.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_mind", true, 0, true, false, null, null), TextDef.W_OK, null);
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_mind"), TextDef.W_OK, null);
         }
         );
     }
@@ -580,7 +578,7 @@ public class AchievementSystem
         GameController.instance.MinorEvent();
         LeanTween.delayedCall(1.5f, () =>
         {
-            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_nano", true, 0, true, false, null, null), TextDef.W_OK, null);
+            UIToolTip.ShowMessage(LocalizationManager.GetTranslation("ach_sing_nano"), TextDef.W_OK, null);
         }
         );
     }
@@ -590,19 +588,19 @@ public class AchievementSystem
     //--Singularity achievements is the last achievements in entire game, player can pass to next stage-->
     private void complete_achievement_singularity()
     {
-        view = UIToolTip.ShowOffer("<b><size=150%>" + LocalizationManager.GetTranslation("w_first_reboot_title", true, 0, true, false, null, null) + "</size>\n\n<size=100%><color=yellow>" + LocalizationManager.GetTranslation("w_first_reboot_warn", true, 0, true, false, null, null) + "</color></size>\n\n"
+        view = UIToolTip.ShowOffer("<b><size=150%>" + LocalizationManager.GetTranslation("w_first_reboot_title") + "</size>\n\n<size=100%><color=yellow>" + LocalizationManager.GetTranslation("w_first_reboot_warn") + "</color></size>\n\n"
             +
-         LocalizationManager.GetTranslation("w_first_reboot", true, 0, true, false, null, null) + "</b>\n\n", "sprites/recycling", LocalizationManager.GetTranslation("w_no", true, 0, true, false, null, null), "#999999",
-            LocalizationManager.GetTranslation("w_yes", true, 0, true, false, null, null), "#36b5d0", null, null, UIEvoAdButton.ADTYPE.REWARD);
+         LocalizationManager.GetTranslation("w_first_reboot") + "</b>\n\n", "sprites/recycling", LocalizationManager.GetTranslation("w_no"), Constants.COLOR_BTN_DISMISS,
+            LocalizationManager.GetTranslation("w_yes"), Constants.COLOR_BTN_GOOD, null, null, UIEvoAdButton.ADTYPE.REWARD);
 
         view.onConfirm += DoTheEnding;
         view.OnDismiss += DoNot;
 
-        var si = ItemInfo.findItem("tech_singularity");
-        var ai = ItemInfo.findItem("achievement_singularity");
-        ai.owned = 0;
-        si.owned = 0;
-        PerfectSingleton<Calculator>.instance.bank += si.baseCost;
+        var singularityTech = ItemInfo.findItem("tech_singularity");
+        var singularityAchievement = ItemInfo.findItem("achievement_singularity");
+        singularityAchievement.owned = 0;
+        singularityTech.owned = 0;
+        PerfectSingleton<Calculator>.instance.bank += singularityTech.baseCost;
 
         SaveSystem.Instance.SaveGame();
     }
@@ -625,8 +623,7 @@ public class AchievementSystem
         view.gameObject.SetActive(false);
 
         PerfectSingleton<Calculator>.instance.bank += new Cry(0, 0, 0, 2);
-        ItemInfo ai = ItemInfo.findItem("achievement_singularity");
-        ai.owned = 1;
+        ItemInfo.findItem("achievement_singularity").owned = 1;
 
         SaveSystem.Instance.SaveGame();
 

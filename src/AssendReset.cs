@@ -29,7 +29,7 @@ public class AssendReset : MonoBehaviour, IPointerClickHandler
 		double HowMuchPrestige = PerfectSingleton<Calculator>.instance.HowMuchPrestige();
 		string header = "<size=180%>" + LocalizationManager.GetTranslation("w_reboot_sim") + "</size>\n";
 		string prestige = "<size=110%>" + "<b>" + LocalizationManager.GetTranslation("w_collect") + "<sprite=3>" + UIAssention.prestiageEarnThisRound + " 元位. </b></color>\n\n";
-		view = UIToolTip.ShowDecision(header + prestige, "sprites/recycling", LocalizationManager.GetTranslation("w_no"), "#999999", LocalizationManager.GetTranslation("w_yes"), "#36b5d0");
+		view = UIToolTip.ShowDecision(header + prestige, "sprites/recycling", LocalizationManager.GetTranslation("w_no"), Constants.COLOR_BTN_DISMISS, LocalizationManager.GetTranslation("w_yes"), Constants.COLOR_BTN_GOOD);
 		view.SetCleanStyle();
 
 		view.onConfirm += BtnDeleteSave;
@@ -78,8 +78,8 @@ public class AssendReset : MonoBehaviour, IPointerClickHandler
 		// bank.
 		Cry cry = PerfectSingleton<Calculator>.instance.bank;
 		
-        ItemInfo i = ItemInfo.findItem("achievement_reality_machine");
-        if (i != null && i.purchased)
+        ItemInfo realityMachine = ItemInfo.findItem("achievement_reality_machine");
+        if (realityMachine != null && realityMachine.purchased)
         {
 			showCrashFirstTime = false;
 		}

@@ -30,7 +30,7 @@ public class AudioController
     AudioClip previousBG;       // the one it replaced, to go back to
     bool bgmMuted;
     bool sfxMuted;
-    bool adPlaying;             // sound is ducked while an ad plays
+    bool adPlaying;             // sound is muted while an ad plays
 
     public static AudioController getSingleton()
     {

@@ -20,7 +20,7 @@ public class AutoTapper : MonoBehaviour
 
 
     float timer = -6;
-    float ratio = 1f/3f;
+    float tapInterval = 1f/3f;
 
 
     void Start()
@@ -30,7 +30,7 @@ public class AutoTapper : MonoBehaviour
     private void FixedUpdate()
     {
         timer += Time.fixedUnscaledDeltaTime;
-        if(timer > ratio)
+        if(timer > tapInterval)
         {
             if (boostTimer && boostTimer.state == BoostTimer.BoostTimerStates.ACTIVE)
                 AutoTap();
@@ -39,12 +39,11 @@ public class AutoTapper : MonoBehaviour
     }
     private void AutoTap()
     {
-        Cry qval = new Cry();
-        qval.a = GameController.CalTapEvolutionValue();
+        Cry tapValue = new Cry();
+        tapValue.a = GameController.CalTapEvolutionValue();
 
-        UIBankView.CurrenyType currencyType = UIBankView.CurrenyType.EVO;
         Vector2 worldPoint = gameObject.transform.position;
-        UIToolTip.ShowUIPopup(Calculator.MakeReadableCry(qval), worldPoint, currencyType);
+        UIToolTip.ShowUIPopup(Calculator.MakeReadableCry(tapValue), worldPoint, UIBankView.CurrenyType.EVO);
     }
 
 }

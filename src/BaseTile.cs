@@ -53,8 +53,7 @@ public class BaseTile : MonoBehaviour, IPointerClickHandler, IPointerDownHandler
 	}
 	Vector3 GetLinePos(ItemInfo lItem){
 		Vector3 linePos = Vector3.zero;
-		BaseTile lttmp = lItem.lifeTile;
-		if(lttmp != null){
+		if(lItem.lifeTile != null){
 			Vector3 lpos = lItem.lifeTile.gameObject.transform.position;
 			
 			if(lItem.category == CategoryType.UPGRADE || lItem.category == CategoryType.UPGRADE_TECH){

@@ -44,14 +44,14 @@ public class BoostRecharge : MonoBehaviour
         if (!DoPlayerNeedRecharge())
             return;
 
-        string info = "<b><size=200%>"+I2.Loc.LocalizationManager.GetTranslation("w_recharge") + "</size>\n";
-        string info2 = "<size=120%>"+I2.Loc.LocalizationManager.GetTranslation("w_recharge_msg")+"</size>";
+        string title = "<b><size=200%>"+I2.Loc.LocalizationManager.GetTranslation("w_recharge") + "</size>\n";
+        string message = "<size=120%>"+I2.Loc.LocalizationManager.GetTranslation("w_recharge_msg")+"</size>";
         string encourage = ADBoostButton.GetRandomPromoQuote();
-        view = UIToolTip.ShowOffer(info + info2,
+        view = UIToolTip.ShowOffer(title + message,
             "sprites/charge",
-            I2.Loc.LocalizationManager.GetTranslation("w_skip"), "#999999",
-             I2.Loc.LocalizationManager.GetTranslation("w_recharge") + "\n<sprite=4> x 2", "#9900cc",
-              I2.Loc.LocalizationManager.GetTranslation("w_recharge")+ "\n" + I2.Loc.LocalizationManager.GetTranslation("w_for_free"), "#3fc21e",
+            I2.Loc.LocalizationManager.GetTranslation("w_skip"), Constants.COLOR_BTN_DISMISS,
+             I2.Loc.LocalizationManager.GetTranslation("w_recharge") + "\n<sprite=4> x 2", Constants.COLOR_BTN_PRIMIUM,
+              I2.Loc.LocalizationManager.GetTranslation("w_recharge")+ "\n" + I2.Loc.LocalizationManager.GetTranslation("w_for_free"), Constants.COLOR_BTN_AD,
             UIEvoAdButton.ADTYPE.REWARD);
 
         view.onConfirmSecond +=BtnPayWatchAd;

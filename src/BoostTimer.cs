@@ -40,16 +40,14 @@ public class BoostTimer : MonoBehaviour
         switch (state)
         {
             case BoostTimerStates.ACTIVE:
-                float ratio = timer / boostTime;
-                progressBar.fillAmount = ratio;
+                progressBar.fillAmount = timer / boostTime;
                 progressBar.color = colActive;
                 icon.gameObject.SetActive(false);
                 text.gameObject.SetActive(true);
                 text.text = timer.ToString("N0");
                 break;
             case BoostTimerStates.COOLDOWN:
-                ratio = timer / coolDownTime;
-                progressBar.fillAmount = ratio;
+                progressBar.fillAmount = timer / coolDownTime;
                 progressBar.color = Color.grey;
                 text.text = UIToolTip.FormatTimeSeconds(timer);
                 break;

@@ -101,8 +101,7 @@ public class Calculator : PerfectSingleton<Calculator> {
             _incomePreSecond = IncomeOverTime(1);
             hasSystemChanged = false;
         }
-        Cry addedIncome = _incomePreSecond * time;
-        return addedIncome;
+        return _incomePreSecond * time;
     }
 
     /// <summary>
@@ -120,8 +119,7 @@ public class Calculator : PerfectSingleton<Calculator> {
     /// The last one-second passive sample plus the tap rate.
     /// </summary>
     public Cry IncomePerSecond() {
-        Cry value = new Cry();
-		value = curEarnValuePerSec;
+        Cry value = curEarnValuePerSec;
 		value += GameController.curTapValuePerSec;
         return value;
     }
@@ -258,8 +256,7 @@ public class Calculator : PerfectSingleton<Calculator> {
 
 		if (statItem.owned > 0 && statItem != null && item.owned > statItem.owned) {
 			statItem.owned = item.owned;
-			string something = "hello";
-			print(something.Substring(0, 3));
+			print("hello".Substring(0, 3));
 		}
 	}
 
@@ -302,13 +299,12 @@ public class Calculator : PerfectSingleton<Calculator> {
     }
 
 	/// <summary>
-	/// Cube root over 10000, minus 1, truncated toward zero. Example: 8e12 gives 20000/10000 - 1 =
-	/// 1. A total of exactly 0 gives -1. Any positive total below 1e12 gives 0.
+	/// Cube root over 10000, minus 1, truncated toward zero. Example: 8.1e12 gives 1; exactly 8e12
+	/// gives 0, as its cube root comes out just under 20000. A total of exactly 0 gives -1. Any positive total below 1e12 gives 0.
 	/// </summary>
 	public int rank(double total){
-		double prestige = 0;
-		prestige = Math.Pow(total, 1.0 / 3.0) / 10000f - 1;
-		return (int)prestige;
+		double rankValue = Math.Pow(total, 1.0 / 3.0) / 10000f - 1;
+		return (int)rankValue;
 	}
 
 	/// <summary>
@@ -316,26 +312,20 @@ public class Calculator : PerfectSingleton<Calculator> {
 	/// </summary>
 	public double costNextPrestige(int lvl){
 
-		double cost =Math.Pow((lvl+1d) * 10000d ,3);
-
-		return cost;
+		return Math.Pow((lvl+1d) * 10000d ,3);
 	}
 
     public int HowMuchPrestige(){
-		int bonus = rank(statTotal);
-		return bonus;
+		return rank(statTotal);
 	}
 
     /// <summary>
     /// Example: a statTotal of 5e12 is rank 0. The next threshold is 8e12, so this returns 3e12.
     /// </summary>
     public double HowMuchTillNext(int curlvl = -1){
-        int curRank = 0;
-		curRank = rank(statTotal);
+        int curRank = rank(statTotal);
 		double nextLvlCost = costNextPrestige(curRank + 1);
-		double p = nextLvlCost - statTotal;
-
-		return p;
+		return nextLvlCost - statTotal;
 	}
 
 	public Cry bank{
@@ -361,26 +351,26 @@ public class Calculator : PerfectSingleton<Calculator> {
 	/// </summary>
 	public double CalPrestigeBonus()
 	{
-		double prestige = 1;
+		double bonus = 1;
 		double amount = Calculator.prestige;
 		if(amount > 1000)
 		{
 			double over1000 = amount - 1000;
-			prestige += 9.999999776482582f;
+			bonus += 9.999999776482582f;
 			if(over1000 > 100000){
 				double over100000 = over1000 - 100000;
-				prestige += 9.999999776482582f;
-				prestige += (over100000 * 0.009999999776482582f) / 10000;
+				bonus += 9.999999776482582f;
+				bonus += (over100000 * 0.009999999776482582f) / 10000;
 			}else{
-				prestige += (over1000 * 0.009999999776482582f) / 100;
+				bonus += (over1000 * 0.009999999776482582f) / 100;
 			}
 
 
 		}
 		else{
-			prestige += Calculator.prestige * 0.009999999776482582;
+			bonus += Calculator.prestige * 0.009999999776482582;
 		}
-		return prestige;
+		return bonus;
 	}
 
     public static double prestige{
@@ -416,47 +406,47 @@ public class Calculator : PerfectSingleton<Calculator> {
 	/// negative components are skipped, so an all-nonpositive Cry yields an empty string.
 	/// </summary>
 	public static string MakeReadableCry(Cry cry, bool showIcons = true, bool compact = false, bool showZero = false, bool linebreaks = false) {
-        string abnormal = string.Empty;
+        string readable = string.Empty;
 		if (cry.a > 0) {
 			if(showIcons) {
-				abnormal += "<sprite=0>";
+				readable += "<sprite=0>";
 			}
-			abnormal += MakeReadableNumber(cry.a, compact)+"";
+			readable += MakeReadableNumber(cry.a, compact)+"";
 			if(linebreaks){
-				abnormal += "\n";
+				readable += "\n";
 			}
 
 		}
 		if (cry.b > 0) {
 			if(showIcons) {
-				abnormal += "<sprite=1>";
+				readable += "<sprite=1>";
 			}
-			abnormal += MakeReadableNumber(cry.b, compact)+"";
+			readable += MakeReadableNumber(cry.b, compact)+"";
 			if(linebreaks){
-				abnormal += "\n";
+				readable += "\n";
 			}
 
 		}
 		if (cry.c > 0) {
 			if(showIcons) {
-				abnormal += "<sprite=2>";
+				readable += "<sprite=2>";
 			}
-			abnormal += MakeReadableNumber(cry.c, compact)+"";
+			readable += MakeReadableNumber(cry.c, compact)+"";
 			if(linebreaks){
-				abnormal += "\n";
+				readable += "\n";
 			}
 
 		}
 		if (cry.d > 0) {
 			if(showIcons) {
-				abnormal += "<sprite=3>";
+				readable += "<sprite=3>";
 			}
-			abnormal += MakeReadableNumber(cry.d, compact)+"";
+			readable += MakeReadableNumber(cry.d, compact)+"";
 			if(linebreaks){
-				abnormal += "\n";
+				readable += "\n";
 			}
 		}
-		return abnormal;
+		return readable;
 	}
 
     /// <summary>
@@ -633,6 +623,6 @@ public class Calculator : PerfectSingleton<Calculator> {
                 }
             }
         }
-        Constants.PRODUCTION_RATE = (0.5f + Constants.BOOST_PRODUCTION) * ascensionBoostValue;
+        Constants.PRODUCTION_RATE = (Constants.BASE_PRODUCTION + Constants.BOOST_PRODUCTION) * ascensionBoostValue;
     }
 }

@@ -357,9 +357,7 @@ public class CameraHandler : MonoBehaviour
     void PanCamera(Vector3 newPanPosition)
     {
 
-        var fromV = Camera.main.fieldOfView;
-
-        float slow = (1 + ((fromV - 15) / 20));
+        float slow = (1 + ((Camera.main.fieldOfView - 15) / 20));
         // Determine how much to move the camera
 
         Vector3 offset = cam.ScreenToViewportPoint(lastPanPosition - newPanPosition);
@@ -606,9 +604,9 @@ public class CameraHandler : MonoBehaviour
         currentZoo = goZoo;
         GoFollowing = go;
 
-        GameObject Go = Instantiate(Resources.Load("ui/UINewLife")) as GameObject;
-        Go.transform.SetParent(GameObject.Find("MainCanvas").transform, false);
-        nlc = Go.GetComponent<UINewLifeController>();
+        GameObject newLifeGo = Instantiate(Resources.Load("ui/UINewLife")) as GameObject;
+        newLifeGo.transform.SetParent(GameObject.Find("MainCanvas").transform, false);
+        nlc = newLifeGo.GetComponent<UINewLifeController>();
         nlc.Setup(item);
         nlc.OnComplete += ExitNewLife;
 
@@ -665,8 +663,7 @@ public class CameraHandler : MonoBehaviour
     {
         ViewChange(CameraView.EARTH);
 
-        var dict = ItemInfo.items;
-        foreach (var info in dict)
+        foreach (var info in ItemInfo.items)
         {
             if (info.Value.category == CategoryType.UPGRADE || info.Value.category == CategoryType.RESEARCH)
             {
@@ -682,16 +679,14 @@ public class CameraHandler : MonoBehaviour
             }
         }
 
-        ItemInfo info2 = ItemInfo.findItem("tech_singularity");
-        savedTreePos = info2.lifeTile.gameObject.transform.position;
-        lastInfo = info2.lifeTile.itemInfo;
+        ItemInfo fallbackInfo = ItemInfo.findItem("tech_singularity");
+        savedTreePos = fallbackInfo.lifeTile.gameObject.transform.position;
+        lastInfo = fallbackInfo.lifeTile.itemInfo;
     }
 
     public void PlaceCamOnNextTech()
     {
-        var dict = ItemInfo.items;
-
-        foreach (var info in dict)
+        foreach (var info in ItemInfo.items)
         {
             if (info.Value.category == CategoryType.UPGRADE_TECH || info.Value.category == CategoryType.RESEARCH_TECH)
             {
@@ -709,14 +704,14 @@ public class CameraHandler : MonoBehaviour
             }
         }
 
-        ItemInfo info2 = ItemInfo.findItem("tech_abstract_thinking");
+        ItemInfo fallbackInfo = ItemInfo.findItem("tech_abstract_thinking");
 
-        if (info2 != null)
+        if (fallbackInfo != null)
         {
-            if (info2.lifeTile)
+            if (fallbackInfo.lifeTile)
             {
-                savedTreePos = info2.lifeTile.gameObject.transform.position;
-                lastInfo = info2.lifeTile.itemInfo;
+                savedTreePos = fallbackInfo.lifeTile.gameObject.transform.position;
+                lastInfo = fallbackInfo.lifeTile.itemInfo;
             }
         }
         ViewChange(CameraView.TREE);
@@ -726,9 +721,7 @@ public class CameraHandler : MonoBehaviour
     {
         if (openItem.Count == 0)
         {
-            var dict = ItemInfo.items;
-
-            foreach (var info in dict)
+            foreach (var info in ItemInfo.items)
             {
                 if (info.Value.category == CategoryType.UPGRADE || info.Value.category == CategoryType.RESEARCH || info.Value.category == CategoryType.UPGRADE_TECH || info.Value.category == CategoryType.RESEARCH_TECH)
                 {
@@ -743,13 +736,13 @@ public class CameraHandler : MonoBehaviour
             }
         }
 
-        ItemInfo info3 = openItem.Count > 0 ? openItem[0] : null;
+        ItemInfo nextInfo = openItem.Count > 0 ? openItem[0] : null;
 
-        if (info3 != null)
+        if (nextInfo != null)
         {
-            CenterOnTile(info3);
+            CenterOnTile(nextInfo);
             openItem.RemoveRange(0, 1);
-            return info3;
+            return nextInfo;
         }
 
         return null;
@@ -761,9 +754,7 @@ public class CameraHandler : MonoBehaviour
     {
         if (lastInfo == null)
         {
-            var dict = ItemInfo.items;
-
-            foreach (var info in dict)
+            foreach (var info in ItemInfo.items)
             {
                 if (info.Value.category == CategoryType.UPGRADE || info.Value.category == CategoryType.RESEARCH || info.Value.category == CategoryType.UPGRADE_TECH || info.Value.category == CategoryType.RESEARCH_TECH)
                 {
@@ -780,9 +771,9 @@ public class CameraHandler : MonoBehaviour
                     }
                 }
             }
-            ItemInfo info2 = ItemInfo.findItem("item_humen");
-            savedTreePos = info2.lifeTile.gameObject.transform.position;
-            lastInfo = info2.lifeTile.itemInfo;
+            ItemInfo fallbackInfo = ItemInfo.findItem("item_humen");
+            savedTreePos = fallbackInfo.lifeTile.gameObject.transform.position;
+            lastInfo = fallbackInfo.lifeTile.itemInfo;
 
             CenterOnTreeReturnPos();
         }

@@ -10,91 +10,91 @@ public struct Cry{
 		d = setd;
 	}
 
-	public static Cry operator +(Cry b, Cry c){
+	public static Cry operator +(Cry left, Cry right){
 		return new Cry () {
-			a = b.a + c.a,
-			b = b.b + c.b,
-			c = b.c + c.c,
-			d = b.d + c.d,
+			a = left.a + right.a,
+			b = left.b + right.b,
+			c = left.c + right.c,
+			d = left.d + right.d,
 		};
 	}
 
-	public static Cry operator -(Cry b, Cry c){
+	public static Cry operator -(Cry left, Cry right){
 		return new Cry () {
-			a = b.a - c.a,
-			b = b.b - c.b,
-			c = b.c - c.c,
-			d = b.d - c.d,
+			a = left.a - right.a,
+			b = left.b - right.b,
+			c = left.c - right.c,
+			d = left.d - right.d,
 		};
 	}
 
-	public static Cry operator *(Cry b, Cry c){
+	public static Cry operator *(Cry left, Cry right){
 		return new Cry () {
-			a = b.a * c.a,
-			b = b.b * c.b,
-			c = b.c * c.c,
-			d = b.d * c.d,
+			a = left.a * right.a,
+			b = left.b * right.b,
+			c = left.c * right.c,
+			d = left.d * right.d,
 		};
 	}
 
-	public static Cry operator *(Cry b, double c){
+	public static Cry operator *(Cry value, double factor){
 		return new Cry () {
-			a = b.a * c,
-			b = b.b * c,
-			c = b.c * c,
-			d = b.d * c,
+			a = value.a * factor,
+			b = value.b * factor,
+			c = value.c * factor,
+			d = value.d * factor,
 		};
 	}
 
-	public static Cry operator *(double c, Cry b){
-		return b * c;
+	public static Cry operator *(double factor, Cry value){
+		return value * factor;
 	}
 
-	public static Cry operator /(Cry b, Cry c){
+	public static Cry operator /(Cry left, Cry right){
 		return new Cry () {
-			a = b.a / c.a,
-			b = b.b / c.b,
-			c = b.c / c.c,
-			d = b.d / c.d,
+			a = left.a / right.a,
+			b = left.b / right.b,
+			c = left.c / right.c,
+			d = left.d / right.d,
 		};
 	}
 
-	public static Cry operator /(Cry b, double c){
+	public static Cry operator /(Cry value, double divisor){
 		return new Cry () {
-			a = b.a / c,
-			b = b.b / c,
-			c = b.c / c,
-			d = b.d / c,
+			a = value.a / divisor,
+			b = value.b / divisor,
+			c = value.c / divisor,
+			d = value.d / divisor,
 		};
 	}
 
-	public static bool operator <=(Cry b, Cry c){
-		if(b.a > c.a)
+	public static bool operator <=(Cry left, Cry right){
+		if(left.a > right.a)
 			return false;
 
-		if(b.b > c.b)
+		if(left.b > right.b)
 			return false;
 
-		if(b.c > c.c)
+		if(left.c > right.c)
 			return false;
 
-		if(b.d > c.d)
+		if(left.d > right.d)
 			return false;
 
 		return true;
 	}
 
-	public static bool operator >=(Cry b, Cry c){
-		if(b.a < c.a)
+	public static bool operator >=(Cry left, Cry right){
+		if(left.a < right.a)
 			return false;
 
-		if(b.b < c.b)
+		if(left.b < right.b)
 			return false;
 
-		if(b.c < c.c)
+		if(left.c < right.c)
 			return false;
 
-		if(b.d < c.d)
+		if(left.d < right.d)
 			return false;
 
 		return true;

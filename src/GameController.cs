@@ -480,10 +480,10 @@ vignetteBlack.gameObject.SetActive(true);
 		SetActiveButton(btnUniverse, false);
 		SetActiveButton(btnShowZoo, false);
 		SetActiveButton(btnTechTree, false);
-		var img = go.GetComponent<UIButtonBase>();
-		if (img)
+		var btn = go.GetComponent<UIButtonBase>();
+		if (btn)
 		{
-			SetActiveButton(img, true);
+			SetActiveButton(btn, true);
 		}
 	}
 	void SetActiveButton(UIButtonBase activeBtn, bool active = false)
@@ -615,7 +615,7 @@ vignetteBlack.gameObject.SetActive(true);
 		{
 			string msg = "<b><size=200%>" + LocalizationManager.GetTranslation("w_exit_game") + "</size>\n" + LocalizationManager.GetTranslation("w_exit_msg") + "\n\n";
 			view = UIToolTip.ShowDecision(msg
-				, "sprites/goodbye",  LocalizationManager.GetTranslation("w_no"), "#999999", LocalizationManager.GetTranslation("w_exit"), "#dd0000");
+				, "sprites/goodbye",  LocalizationManager.GetTranslation("w_no"), Constants.COLOR_BTN_DISMISS, LocalizationManager.GetTranslation("w_exit"), Constants.COLOR_BTN_WARNING);
 			view.btnConfirm.onButtonDown += ExitGame;
 			view.dismissOnBackgroundTouch = true;
 			view.OnDismiss += RemoveView;
@@ -645,9 +645,8 @@ vignetteBlack.gameObject.SetActive(true);
 
 	public static double CalTapIdeaValue()
 	{
-		double i = 1 * Constants.DEBUG_TIME_SCALE;
-		double ii = i;
-		double iii = 1.0;
+		double tapValue = 1 * Constants.DEBUG_TIME_SCALE;
+		double tapMultiplier = 1.0;
 
 
 
@@ -664,23 +663,23 @@ vignetteBlack.gameObject.SetActive(true);
 							EffectProduction ep = (ef) as EffectProduction;
 							if (ep.id == "effect_idea_tap")
 							{
-								iii = iii * (1 + ep.production);
+								tapMultiplier = tapMultiplier * (1 + ep.production);
 							}
 							else if (ep.id == "effect_idea_tap_precent")
 							{
-								ii = ii + PerfectSingleton<Calculator>.instance.CalculateAddedIncome(1).b * ep.production;
+								tapValue = tapValue + PerfectSingleton<Calculator>.instance.CalculateAddedIncome(1).b * ep.production;
 							}
 							else if (ep.id == "effect_idea_offer")
 							{
-								ii = ii + ep.production;
+								tapValue = tapValue + ep.production;
 							}
 						}
 					}
 				}
 			}
 		}
-		ii = ii * iii;
-		Cry cry = new Cry(0, ii, 0, 0);
+		tapValue = tapValue * tapMultiplier;
+		Cry cry = new Cry(0, tapValue, 0, 0);
 
 		//turbo band
 		if (ShootingStarController.isClickBoosted)
@@ -695,9 +694,8 @@ vignetteBlack.gameObject.SetActive(true);
 
 	public static double CalTapEvolutionValue()
 	{
-		double i = 1 * Constants.DEBUG_TIME_SCALE;
-		double ii = i;
-		double iii = 1.0;
+		double tapValue = 1 * Constants.DEBUG_TIME_SCALE;
+		double tapMultiplier = 1.0;
 		foreach (var item in ItemInfo.items)
 		{
 			if (item.Value.purchased)
@@ -711,23 +709,23 @@ vignetteBlack.gameObject.SetActive(true);
 							EffectProduction ep = (ef) as EffectProduction;
 							if (ep.id == "effect_evo_tap")
 							{
-								iii = iii * (1 + ep.production);
+								tapMultiplier = tapMultiplier * (1 + ep.production);
 							}
 							else if (ep.id == "effect_evo_tap_precent")
 							{
-								ii = ii + PerfectSingleton<Calculator>.instance.CalculateAddedIncome(1).a * ep.production;
+								tapValue = tapValue + PerfectSingleton<Calculator>.instance.CalculateAddedIncome(1).a * ep.production;
 							}
 							else if (ep.id == "effect_evo_offer")
 							{
-								ii = ii + ep.production;
+								tapValue = tapValue + ep.production;
 							}
 						}
 					}
 				}
 			}
 		}
-		ii = ii * iii;
-		Cry cry = new Cry(ii, 0, 0, 0);
+		tapValue = tapValue * tapMultiplier;
+		Cry cry = new Cry(tapValue, 0, 0, 0);
 
 		//turbo band
 		if (ShootingStarController.isClickBoosted)
@@ -889,14 +887,14 @@ vignetteBlack.gameObject.SetActive(true);
 		return _quality;
 	}
 
-	public static void SetTreeZoom(bool b)
+	public static void SetTreeZoom(bool zoomTree)
 	{
-		if(b)
-			CameraHandler.fieldOfViewTreeSaved = 11.5f;
+		if(zoomTree)
+			CameraHandler.fieldOfViewTreeSaved = CameraHandler.treeCamZoom;
 		else
-			CameraHandler.fieldOfViewTreeSaved = 21f;
+			CameraHandler.fieldOfViewTreeSaved = CameraHandler.treeCamZoomOut;
 		Camera.main.fieldOfView = CameraHandler.fieldOfViewTreeSaved;
-		PlayerPrefsUtil.writeBoolPref(PrefKey_TreeZoom, b);
+		PlayerPrefsUtil.writeBoolPref(PrefKey_TreeZoom, zoomTree);
 	}
 
 	void OnEnable()

@@ -10,7 +10,7 @@ public class TextDef : MonoBehaviour {
     {
         get
         {
-            return LocalizationManager.GetTranslation("ach_intro_1", true, 0, true, false, null, null);
+            return LocalizationManager.GetTranslation("ach_intro_1");
         }
     }
 
@@ -30,7 +30,7 @@ public class TextDef : MonoBehaviour {
 	{
 		get
 		{
-			return "<b>" + LocalizationManager.GetTranslation("w_entropy_tap", true, 0, true, false, null, null) + "</b><sprite=0>";
+			return "<b>" + LocalizationManager.GetTranslation("w_entropy_tap") + "</b><sprite=0>";
 		}
 	}
 
@@ -38,7 +38,7 @@ public class TextDef : MonoBehaviour {
 	{
 		get
 		{
-			return LocalizationManager.GetTranslation("w_ok", true, 0, true, false, null, null);
+			return LocalizationManager.GetTranslation("w_ok");
 		}
 	}
 
@@ -46,7 +46,7 @@ public class TextDef : MonoBehaviour {
     {
         get
         {
-            return "<b>" + LocalizationManager.GetTranslation("w_idea_tap", true, 0, true, false, null, null) + "</b><sprite=1>";
+            return "<b>" + LocalizationManager.GetTranslation("w_idea_tap") + "</b><sprite=1>";
         }
     }
 
@@ -54,7 +54,7 @@ public class TextDef : MonoBehaviour {
     {
         get
         {
-            return LocalizationManager.GetTranslation("ach_postsing1", true, 0, true, false, null, null);
+            return LocalizationManager.GetTranslation("ach_postsing1");
         }
     }
 
@@ -62,7 +62,7 @@ public class TextDef : MonoBehaviour {
     {
         get
         {
-            return LocalizationManager.GetTranslation("ach_postsing2", true, 0, true, false, null, null);
+            return LocalizationManager.GetTranslation("ach_postsing2");
         }
     }
 
@@ -70,7 +70,7 @@ public class TextDef : MonoBehaviour {
     {
         get
         {
-            return LocalizationManager.GetTranslation("ach_postsing3", true, 0, true, false, null, null);
+            return LocalizationManager.GetTranslation("ach_postsing3");
         }
     }
 
